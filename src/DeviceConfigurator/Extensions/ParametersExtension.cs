@@ -1,0 +1,8 @@
+using DeviceConfigurator._NsgbConfigParameter;
+
+namespace DeviceConfigurator.Extensions
+{
+    public partial class ParametersExtension
+    {
+    }
+}
