@@ -1,4 +1,4 @@
-namespace DeviceConfigurator
+namespace zalsaZo
 {
     partial class BandSettings
     {

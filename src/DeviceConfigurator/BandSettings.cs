@@ -1,9 +1,9 @@
-using DeviceConfigurator.Abstractions;
+using zalsaZo.Abstractions;
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-namespace DeviceConfigurator
+namespace zalsaZo
 {
     public partial class BandSettings : Form
     {

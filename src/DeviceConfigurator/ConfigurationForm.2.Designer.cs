@@ -1,9 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-namespace DeviceConfigurator
+namespace zalsaZo
 {
-	public partial class ConfigurationForm : Form
+	public partial class zalsaZo : Form
 	{
 		private void InitializeComponentPart6()
 		{

@@ -6,21 +6,20 @@ using System.Windows.Forms;
 using System.Management;
 using System.Threading;
 using System.Drawing;
-using Rika.Controls;
 using Rika.USBHid;
 using System.Net.Sockets;
 using System.Resources;
 
-namespace DeviceConfigurator
+namespace zalsaZo
 {
-    public partial class ConfigurationForm : Form
+    public partial class zalsaZo : Form
     {
         /// <summary>
         /// Layout is suspended first so the property sets below don't each trigger a relayout.
         /// </summary>
         private void InitializeComponentPart2()
         {
-            ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(ConfigurationForm));
+            ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(zalsaZo));
             SystemTab.SuspendLayout();
             GSMGPRSTab.SuspendLayout();
             GPSTab.SuspendLayout();
@@ -64,7 +63,7 @@ namespace DeviceConfigurator
             // ConnectButton
             // 
             ConnectButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            ConnectButton.Image = global::DeviceConfigurator.Properties.Resources.remote;
+            ConnectButton.Image = global::zalsaZo.Properties.Resources.remote;
             ConnectButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             ConnectButton.Name = "ConnectButton";
             ConnectButton.Size = new System.Drawing.Size(36, 36);
@@ -80,7 +79,7 @@ namespace DeviceConfigurator
             // LoadFromFileButton
             // 
             LoadFromFileButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            LoadFromFileButton.Image = global::DeviceConfigurator.Properties.Resources.mydocuments;
+            LoadFromFileButton.Image = global::zalsaZo.Properties.Resources.mydocuments;
             LoadFromFileButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             LoadFromFileButton.Name = "LoadFromFileButton";
             LoadFromFileButton.Size = new System.Drawing.Size(36, 36);
@@ -91,7 +90,7 @@ namespace DeviceConfigurator
             // SaveToFileButton
             // 
             SaveToFileButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            SaveToFileButton.Image = global::DeviceConfigurator.Properties.Resources.filesave;
+            SaveToFileButton.Image = global::zalsaZo.Properties.Resources.filesave;
             SaveToFileButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             SaveToFileButton.Name = "SaveToFileButton";
             SaveToFileButton.Size = new System.Drawing.Size(36, 36);
@@ -108,7 +107,7 @@ namespace DeviceConfigurator
             // 
             LoadFromDeviceButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             LoadFromDeviceButton.Enabled = false;
-            LoadFromDeviceButton.Image = global::DeviceConfigurator.Properties.Resources.install;
+            LoadFromDeviceButton.Image = global::zalsaZo.Properties.Resources.install;
             LoadFromDeviceButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             LoadFromDeviceButton.Name = "LoadFromDeviceButton";
             LoadFromDeviceButton.Size = new System.Drawing.Size(36, 36);
@@ -119,7 +118,7 @@ namespace DeviceConfigurator
             // 
             SaveToDeviceButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             SaveToDeviceButton.Enabled = false;
-            SaveToDeviceButton.Image = global::DeviceConfigurator.Properties.Resources.remove;
+            SaveToDeviceButton.Image = global::zalsaZo.Properties.Resources.remove;
             SaveToDeviceButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             SaveToDeviceButton.Name = "SaveToDeviceButton";
             SaveToDeviceButton.Size = new System.Drawing.Size(36, 36);
@@ -135,7 +134,7 @@ namespace DeviceConfigurator
             // 
             MonitorBtn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             MonitorBtn.Enabled = false;
-            MonitorBtn.Image = global::DeviceConfigurator.Properties.Resources.systemsettings;
+            MonitorBtn.Image = global::zalsaZo.Properties.Resources.systemsettings;
             MonitorBtn.ImageTransparentColor = System.Drawing.Color.Magenta;
             MonitorBtn.Name = "MonitorBtn";
             MonitorBtn.Size = new System.Drawing.Size(36, 36);
@@ -146,7 +145,7 @@ namespace DeviceConfigurator
             // 
             iProbeBtn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             iProbeBtn.Enabled = false;
-            iProbeBtn.Image = global::DeviceConfigurator.Properties.Resources.ktalkd;
+            iProbeBtn.Image = global::zalsaZo.Properties.Resources.ktalkd;
             iProbeBtn.ImageTransparentColor = System.Drawing.Color.Magenta;
             iProbeBtn.Name = "iProbeBtn";
             iProbeBtn.Size = new System.Drawing.Size(36, 36);
@@ -161,7 +160,7 @@ namespace DeviceConfigurator
             // SettingsBtn
             // 
             SettingsBtn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            SettingsBtn.Image = global::DeviceConfigurator.Properties.Resources.gnome_preferences_system;
+            SettingsBtn.Image = global::zalsaZo.Properties.Resources.gnome_preferences_system;
             SettingsBtn.ImageTransparentColor = System.Drawing.Color.Magenta;
             SettingsBtn.Name = "SettingsBtn";
             SettingsBtn.Size = new System.Drawing.Size(36, 36);

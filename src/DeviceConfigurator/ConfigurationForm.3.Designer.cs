@@ -7,20 +7,14 @@ using System.Linq;
 using System.Threading;
 using System.Drawing;
 using Rika.USBHid;
-using Rika.Controls;
 using IDE.Controls.XPTable.Events;
 using IDE.Controls.XPTable.Models;
-using IDE.Controls.XPTable.Editors;
 using System.Security;
-using GMap.NET.WindowsForms.ToolTips;
-using GMap.NET;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using System.Data.SqlClient;
 
-namespace DeviceConfigurator
+namespace zalsaZo
 {
-    public partial class ConfigurationForm : Form
+    public partial class zalsaZo : Form
     {
 
         #region Windows Form Designer generated code

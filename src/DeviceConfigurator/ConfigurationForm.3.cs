@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace DeviceConfigurator
+namespace zalsaZo
 {
-    public partial class ConfigurationForm : System.Windows.Forms.Form
+    public partial class zalsaZo : System.Windows.Forms.Form
     {
         #region Interface methods and vars
 

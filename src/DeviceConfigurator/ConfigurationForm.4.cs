@@ -5,9 +5,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Rika.USBHid;
 
-namespace DeviceConfigurator
+namespace zalsaZo
 {
-	public partial class ConfigurationForm : Form
+	public partial class zalsaZo : Form
 	{
 		/// <summary>
 		/// Lays out CAN rows 8–15; filter fields start hidden and disabled.

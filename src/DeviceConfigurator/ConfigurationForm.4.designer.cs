@@ -1,11 +1,10 @@
-using Rika.Controls;
-namespace DeviceConfigurator
+namespace zalsaZo
 {
-	public partial class ConfigurationForm : System.Windows.Forms.Form
+	public partial class zalsaZo : System.Windows.Forms.Form
 	{
 		private void InitializeComponentPart9()
 		{
-			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(ConfigurationForm));
+			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(zalsaZo));
 			TotalCan6Txt.TabIndex = 301;
 			TotalCan6Txt.Tag = "CAN Treshold for Alarms";
 			TotalCan6Txt.Text = "0";

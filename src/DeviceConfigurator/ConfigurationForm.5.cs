@@ -5,15 +5,10 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Security.Cryptography;
 using System.Collections.Concurrent;
-using GMap.NET;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-using GMap.NET.WindowsForms.ToolTips;
-using Rika.Controls;
 
-namespace DeviceConfigurator
+namespace zalsaZo
 {
-    public partial class ConfigurationForm : Form
+    public partial class zalsaZo : Form
     {
         /// <summary>
         /// Call after all controls exist, since it resumes layout and ends initialization for every
@@ -21,7 +16,7 @@ namespace DeviceConfigurator
         /// </summary>
         private void InitializeComponentPart10()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ConfigurationForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(zalsaZo));
             this.CAN5DTxt.Visible = false;
             this.CAN5CTxt.BackColor = System.Drawing.Color.FromArgb(234, 240, 242);
             this.CAN5CTxt.Enabled = false;
@@ -1121,7 +1116,7 @@ namespace DeviceConfigurator
             this.formatDevice_btn.UseVisualStyleBackColor = true;
             this.formatDevice_btn.Click += new System.EventHandler(this.formatDevice_btn_Click);
             // 
-            // ConfigurationForm
+            // zalsaZo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -1,12 +1,11 @@
-namespace DeviceConfigurator
+namespace zalsaZo
 {
     using System;
     using System.Collections.Generic;
     using System.Data;
     using System.Drawing;
-    using Rika.Controls;
 
-    public partial class ConfigurationForm
+    public partial class zalsaZo
     {
         /// <summary>
         /// Required method for Designer support - do not modify
@@ -14,7 +13,7 @@ namespace DeviceConfigurator
         /// </summary>
         private void InitializeComponentPart4()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ConfigurationForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(zalsaZo));
             Filter6Par7Txt.Tag = "";
             Filter6Par7Txt.Text = "0";
             Filter6Par7Txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

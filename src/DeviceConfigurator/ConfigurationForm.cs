@@ -1,16 +1,15 @@
 using System.ComponentModel;
 using System.Management;
 using System.Windows.Forms;
-using Rika.Controls;
 using Rika.USBHid;
 using System.IO.Ports;
 
 
 #region Namespaces
 
-namespace DeviceConfigurator
+namespace zalsaZo
 {
-    public partial class ConfigurationForm : Form
+    public partial class zalsaZo : Form
     {
         /// <summary>
         /// Creates every control and suspends layout before the later parts run.
@@ -60,7 +59,7 @@ namespace DeviceConfigurator
             this.endOfLineChb = new System.Windows.Forms.CheckBox();
             this.cmdTextBox = new System.Windows.Forms.TextBox();
             this.serialOutputLabel = new System.Windows.Forms.Label();
-            this.SerialOutputBox = new System.Windows.Forms.RichTextBox();
+            this.cmd = new System.Windows.Forms.RichTextBox();
             this.GetPulsometerVal = new System.Windows.Forms.Button();
             this.SetPulsometerVal = new System.Windows.Forms.Button();
             this.disconnect_btn = new System.Windows.Forms.Button();

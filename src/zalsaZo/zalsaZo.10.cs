@@ -1417,7 +1417,7 @@ namespace zalsaZo
                             // The control is matched by the parameter's name. No matching control
                             // means the value is silently dropped, and this branch runs on the
                             // worker-completed thread without Invoke.
-                            Control control = this.FindControl(this, keyValuePair.Key.Name);
+                            Control control = FindControl(this, keyValuePair.Key.Name);
                             if (control != null)
                                 control.Text = keyValuePair.Value;
                         }

@@ -4,13 +4,10 @@ using zalsaZo.iPROBE.Vepamon;
 using zalsaZo.Logs;
 using zalsaZo.Properties;
 using zalsaZo.Update;
-using IDE.Controls.XPTable.Editors;
 using IDE.Controls.XPTable.Events;
 using IDE.Controls.XPTable.Models;
 using Microsoft.VisualBasic;
-using IxvovioAssistedGPS;
-using IxvovioLogger;
-using IxvovioUSB;
+using Rika.USBHid;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -42,77 +39,77 @@ namespace zalsaZo
                 // FindControl results are null-checked while enabling, but the visibility and text
                 // blocks further down cast the lookups directly, so a slot missing any of these
                 // controls still fails with a NullReferenceException.
-                Control control2 = this.FindControl(this, "CAN" + key.ToString() + "Txt");
+                Control control2 = FindControl(this, "CAN" + key.ToString() + "Txt");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
                 }
-                control2 = this.FindControl(this, "CAN" + key.ToString() + "Value");
+                control2 = FindControl(this, "CAN" + key.ToString() + "Value");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
                 }
-                control2 = this.FindControl(this, "CAN" + key.ToString() + "IDTxt");
+                control2 = FindControl(this, "CAN" + key.ToString() + "IDTxt");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
                 }
-                control2 = this.FindControl(this, "CAN" + key.ToString() + "D0Txt");
+                control2 = FindControl(this, "CAN" + key.ToString() + "D0Txt");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
                 }
-                control2 = this.FindControl(this, "CAN" + key.ToString() + "D1Txt");
+                control2 = FindControl(this, "CAN" + key.ToString() + "D1Txt");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
                 }
-                control2 = this.FindControl(this, "CAN" + key.ToString() + "D2Txt");
+                control2 = FindControl(this, "CAN" + key.ToString() + "D2Txt");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
                 }
-                control2 = this.FindControl(this, "CAN" + key.ToString() + "D3Txt");
+                control2 = FindControl(this, "CAN" + key.ToString() + "D3Txt");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
                 }
-                control2 = this.FindControl(this, "CAN" + key.ToString() + "MaskTxt");
+                control2 = FindControl(this, "CAN" + key.ToString() + "MaskTxt");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
                 }
-                control2 = this.FindControl(this, "CAN" + key.ToString() + "ATxt");
+                control2 = FindControl(this, "CAN" + key.ToString() + "ATxt");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
                 }
-                control2 = this.FindControl(this, "CAN" + key.ToString() + "BTxt");
+                control2 = FindControl(this, "CAN" + key.ToString() + "BTxt");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
                 }
-                control2 = this.FindControl(this, "CAN" + key.ToString() + "CTxt");
+                control2 = FindControl(this, "CAN" + key.ToString() + "CTxt");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
                 }
-                control2 = this.FindControl(this, "CAN" + key.ToString() + "DTxt");
+                control2 = FindControl(this, "CAN" + key.ToString() + "DTxt");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
                 }
-                control2 = this.FindControl(this, "CAN" + key.ToString() + "CFTxt");
+                control2 = FindControl(this, "CAN" + key.ToString() + "CFTxt");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
                 }
-                control2 = this.FindControl(this, "CAN" + key.ToString() + "ANTxt");
+                control2 = FindControl(this, "CAN" + key.ToString() + "ANTxt");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
                 }
-                control2 = this.FindControl(this, "CAN" + key.ToString() + "TRTxt");
+                control2 = FindControl(this, "CAN" + key.ToString() + "TRTxt");
                 if (control2 != null)
                 {
                     control2.Enabled = true;
@@ -120,56 +117,56 @@ namespace zalsaZo
                 // With "Manual" every raw frame field is shown and the Enc box is hidden. With
                 // "Manual_Enc" or any other choice only CFTxt, ANTxt, TRTxt and Enc stay visible.
                 // SelectedItem must not be null here, or ToString throws.
-                if (((ComboBox) this.FindControl(this, "CAN" + key.ToString() + "Value")).SelectedItem.ToString() == "Manual")
+                if (((ComboBox) FindControl(this, "CAN" + key.ToString() + "Value")).SelectedItem.ToString() == "Manual")
                 {
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "IDTxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D0Txt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D1Txt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D2Txt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D3Txt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "ATxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "BTxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "CTxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "DTxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "CFTxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "ANTxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "TRTxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "Enc")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "IDTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D0Txt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D1Txt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D2Txt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D3Txt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "ATxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "BTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "CTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "DTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "CFTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "ANTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "TRTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "Enc")).Visible = false;
                 }
-                else if (((ComboBox) this.FindControl(this, "CAN" + key.ToString() + "Value")).SelectedItem.ToString() == "Manual_Enc")
+                else if (((ComboBox) FindControl(this, "CAN" + key.ToString() + "Value")).SelectedItem.ToString() == "Manual_Enc")
                 {
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "IDTxt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D0Txt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D1Txt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D2Txt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D3Txt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "ATxt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "BTxt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "CTxt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "DTxt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "CFTxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "ANTxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "TRTxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "Enc")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "IDTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D0Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D1Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D2Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D3Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "ATxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "BTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "CTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "DTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "CFTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "ANTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "TRTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "Enc")).Visible = true;
                 }
                 else
                 {
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "IDTxt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D0Txt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D1Txt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D2Txt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D3Txt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "ATxt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "BTxt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "CTxt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "DTxt")).Visible = false;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "CFTxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "ANTxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "TRTxt")).Visible = true;
-                    ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "Enc")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "IDTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D0Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D1Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D2Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D3Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "ATxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "BTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "CTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "DTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "CFTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "ANTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "TRTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "Enc")).Visible = true;
                 }
                 // The value handler is called with the checkbox as sender and null event args, so
                 // it must not depend on a ComboBox sender or on the args.
@@ -180,99 +177,99 @@ namespace zalsaZo
                 // Unchecking resets the slot's main text to "0" before disabling it. The other
                 // fields are only disabled and hidden here; their text is cleared below.
                 Control control2;
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "Txt")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "Txt")) != null)
                 {
                     control2.Text = "0";
                     control2.Enabled = false;
                 }
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "Value")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "Value")) != null)
                 {
                     control2.Enabled = false;
                 }
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "IDTxt")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "IDTxt")) != null)
                 {
                     control2.Enabled = false;
                 }
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "D0Txt")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "D0Txt")) != null)
                 {
                     control2.Enabled = false;
                 }
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "D1Txt")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "D1Txt")) != null)
                 {
                     control2.Enabled = false;
                 }
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "D2Txt")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "D2Txt")) != null)
                 {
                     control2.Enabled = false;
                 }
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "D3Txt")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "D3Txt")) != null)
                 {
                     control2.Enabled = false;
                 }
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "MaskTxt")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "MaskTxt")) != null)
                 {
                     control2.Enabled = false;
                 }
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "ATxt")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "ATxt")) != null)
                 {
                     control2.Enabled = false;
                 }
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "BTxt")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "BTxt")) != null)
                 {
                     control2.Enabled = false;
                 }
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "CTxt")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "CTxt")) != null)
                 {
                     control2.Enabled = false;
                 }
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "DTxt")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "DTxt")) != null)
                 {
                     control2.Enabled = false;
                 }
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "CFTxt")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "CFTxt")) != null)
                 {
                     control2.Enabled = false;
                 }
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "ANTxt")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "ANTxt")) != null)
                 {
                     control2.Enabled = false;
                 }
-                if ((control2 = this.FindControl(this, "CAN" + key.ToString() + "TRTxt")) != null)
+                if ((control2 = FindControl(this, "CAN" + key.ToString() + "TRTxt")) != null)
                 {
                     // Every field is hidden regardless of the selected value, so re-enabling must
                     // go through the checked branch again to restore the correct visibility.
                     control2.Enabled = false;
                 }
-                ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "IDTxt")).Visible = false;
-                ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D0Txt")).Visible = false;
-                ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D1Txt")).Visible = false;
-                ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D2Txt")).Visible = false;
-                ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D3Txt")).Visible = false;
-                ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Visible = false;
-                ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "ATxt")).Visible = false;
-                ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "BTxt")).Visible = false;
-                ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "CTxt")).Visible = false;
-                ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "DTxt")).Visible = false;
-                ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "CFTxt")).Visible = false;
-                ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "ANTxt")).Visible = false;
-                ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "TRTxt")).Visible = false;
-                ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "Enc")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + key.ToString() + "IDTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + key.ToString() + "D0Txt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + key.ToString() + "D1Txt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + key.ToString() + "D2Txt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + key.ToString() + "D3Txt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + key.ToString() + "ATxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + key.ToString() + "BTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + key.ToString() + "CTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + key.ToString() + "DTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + key.ToString() + "CFTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + key.ToString() + "ANTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + key.ToString() + "TRTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + key.ToString() + "Enc")).Visible = false;
             }
-            ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "IDTxt")).Text = string.Empty;
-            ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D0Txt")).Text = string.Empty;
-            ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D1Txt")).Text = string.Empty;
-            ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D2Txt")).Text = string.Empty;
-            ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "D3Txt")).Text = string.Empty;
-            ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Text = string.Empty;
-            ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "ATxt")).Text = string.Empty;
-            ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "BTxt")).Text = string.Empty;
-            ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "CTxt")).Text = string.Empty;
-            ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "DTxt")).Text = string.Empty;
-            ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "CFTxt")).Text = string.Empty;
-            ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "ANTxt")).Text = string.Empty;
-            ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "TRTxt")).Text = string.Empty;
-            ((TextBox) this.FindControl(this, "CAN" + key.ToString() + "Enc")).Text = string.Empty;
-            ((ComboBox) this.FindControl(this, "CAN" + key.ToString() + "Value")).SelectedItem = "Manual";
+            ((TextBox) FindControl(this, "CAN" + key.ToString() + "IDTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + key.ToString() + "D0Txt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + key.ToString() + "D1Txt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + key.ToString() + "D2Txt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + key.ToString() + "D3Txt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + key.ToString() + "ATxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + key.ToString() + "BTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + key.ToString() + "CTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + key.ToString() + "DTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + key.ToString() + "CFTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + key.ToString() + "ANTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + key.ToString() + "TRTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + key.ToString() + "Enc")).Text = string.Empty;
+            ((ComboBox) FindControl(this, "CAN" + key.ToString() + "Value")).SelectedItem = "Manual";
         }
 
         /// <summary>
@@ -388,6 +385,7 @@ namespace zalsaZo
 
         public void RunWatcher()
         {
+            deviceEventsWatcherService.StartWatching();
         }
 
         /// <summary>
@@ -402,6 +400,8 @@ namespace zalsaZo
             this.device.SignalPower += new SignalPowerEventHandler(this.device_SignalPower);
             this.device.OnDeviceConnect += new EventHandler(this.device_OnDeviceConnect);
             this.device.OnDeviceDisconnect += new EventHandler(this.device_OnDeviceDisconnect);
+            this.device.OniSBarArrived += new EventHandler(this.device_OniSBarArrived);
+            this.device.OniSBarRemoved += new EventHandler(this.device_OniSBarRemoved);
             this.progressWorker = new BackgroundWorker();
             this.progressWorker.WorkerReportsProgress = true;
             this.progressWorker.WorkerSupportsCancellation = true;
@@ -417,7 +417,7 @@ namespace zalsaZo
             // left edges step by 66 pixels from 285 and 282, so box 8 sits at 285 + 8 * 66 = 813.
             for (int i = 0; i < 8; i++)
             {
-                Control control = this.FindControl(this, "RSMBPD" + i.ToString() + "TypeCmb");
+                Control control = FindControl(this, "RSMBPD" + i.ToString() + "TypeCmb");
                 if (control != null)
                 {
                     ((ComboBox) control).Items.AddRange(new object[] { "None", fbrand.getText("Drone IO"), fbrand.getText("Drone OW"), fbrand.getText("Drone SR (Vepamon)"), fbrand.getText("iPKey"), fbrand.getText("iGLink (Garmin)") });

@@ -5,13 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.Xml;
-using IDE.Controls.XPTable;
-using IDE.Controls.XPTable.Editors;
 using IDE.Controls.XPTable.Models;
-using IDE.Controls.XPTable.Themes;
 using IDE.Controls.XPTable.Events;
 using System.Text;
-using HidApi;
 using zalsaZo.GeoFences;
 
 

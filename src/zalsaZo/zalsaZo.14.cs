@@ -10,13 +10,9 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using IDE.Controls.XPTable.Models;
-using GMap.NET;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using System.Drawing.Imaging;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
-using GMap.NET.WindowsForms.ToolTips;
 using System.Runtime.Remoting.Messaging;
 using System.Management;
 
@@ -24,29 +20,6 @@ namespace zalsaZo
 {
     public partial class zalsaZo : Form
     {
-        public RSMBP device;
-        BackgroundWorker progressWorker;
-        ProgressWindow progressWindow;
-        Label VersionTxt;
-        Label label22;
-        public Label connectedLabel;
-        public PictureBox signalStrength;
-        TextBox actionsForEachIdLogoutTxt;
-        TextBox odometerVal;
-        TabPage OpsTab;
-        TextBox OpsAction1Txt;
-        Label label75;
-        TextBox OpsAction4Txt;
-        TextBox OpsAction3Txt;
-        TextBox OpsAction2Txt;
-        TextBox OpsAction0Txt;
-        TabPage SensorsTab;
-        TextBox GroupAction3Txt;
-        TextBox GroupAction2Txt;
-        TextBox GroupAction1Txt;
-        TextBox GroupAction0Txt;
-        TextBox mqttHostTxt;
-        IDE.Controls.XPTable.Models.TableModel geoTableModel;
 
         /// <summary>
         /// Shows, hides and labels the nine field pairs of accessory slot "no" for accessory type

@@ -6,23 +6,15 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Management;
-using Rika.RawHid;
 using zalsaZo.Services;
 using System.Threading;
-using System.Windows.Media.Animation;
 using System.Xml.Serialization;
-using GMap.NET;
-using Common = zalsaZo.Services.Common;
 using Microsoft.Win32;
-using ListBox = System.Windows.Controls.ListBox;
-using GMap.NET.WindowsForms;
-using zalsaZo.NewGui;
 using zalsaZo.Logs;
 using zalsaZo.WiredConnection;
 using static zalsaZo.Logs.Log;
 using Timer = System.Windows.Forms.Timer;
 using System.Diagnostics.CodeAnalysis;
-using GMap.NET.WindowsForms.Markers;
 using System.Xml.Linq;
 
 namespace zalsaZo

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Rika.Controls;
 using Rika.USBHid;
 
 namespace zalsaZo

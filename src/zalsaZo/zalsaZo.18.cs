@@ -7,12 +7,12 @@ using System.ComponentModel;
 using System.Management;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using GMap.NET.WindowsForms;
 
 namespace zalsaZo
 {
     public partial class zalsaZo : Form
     {
+#if false // ar and at repeat ParameterValueBuilder (zalsaZo.17.cs), the one copy that is built
         private sealed partial class ar
         {
             internal void kf()
@@ -157,14 +157,12 @@ namespace zalsaZo
             }
         }
 
-        private delegate void AppendTextCmdCallback(string text, bool clear);
+#endif
 
         private delegate object BackgroundFunc(
             BackgroundWorker worker,
 
             DoWorkEventArgs e);
-
-        private delegate string GetTextFromCmdCallback();
     }
 
     public class InputBox

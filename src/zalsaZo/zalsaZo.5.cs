@@ -1,5 +1,3 @@
-using Rika;
-using Rika.Controls;
 using System;
 using System.IO;
 using System.Windows.Forms;

@@ -1,8 +1,4 @@
-using GMap.NET.WindowsForms.ToolTips;
-using GMap.NET.WindowsForms.Markers;
 using System;
-using GMap.NET;
-using GMap.NET.WindowsForms;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;

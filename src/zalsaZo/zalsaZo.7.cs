@@ -314,7 +314,7 @@ namespace zalsaZo
             // The viewer is modal and opens after the Invoke, on the calling thread.
             if (openConfigView == true)
             {
-                zalsaZo.ConfigViewer.ConfigView cfv = new zalsaZo.ConfigViewer.ConfigView(configNameValueList);
+                ConfigViewer.ConfigView cfv = new ConfigViewer.ConfigView(configNameValueList);
                 cfv.ShowDialog();
             }
 

@@ -3,18 +3,13 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Data;
 using IDE.Controls;
-using Rika.USBRawDevices;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
-using Rika;
 using System.IO;
 using zalsaZo.Properties;
-using zalsaZo.USBConnection;
 using zalsaZo.Logs;
 using zalsaZo.WiredConnection;
-using zalsaZo.UpdateProcedure;
-using zalsaZo.Settings;
 using System.Management;
 using System.Reflection;
 
@@ -22,7 +17,6 @@ namespace zalsaZo
 {
     public partial class zalsaZo : Form
     {
-        public RSMBP device;
 
         private bool ValidateData()
         {

@@ -1,18 +1,12 @@
-using Rika.Controls;
 using System.ComponentModel;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using IDE.Controls.XPTable.Editors;
 using IDE.Controls.XPTable.Models;
 using IDE.Controls.XPTable.Events;
 using Rika.USBHid;
 using System.Linq.Expressions;
 using System.Management;
 using System.Drawing.Printing;
-using GMap.NET.WindowsForms;
-using GMap.NET;
-using GMap.NET.WindowsForms.Markers;
-using GMap.NET.WindowsForms.ToolTips;
 
 namespace zalsaZo
 {	

@@ -1,10 +1,9 @@
-using DeviceConfigurator._NsgbConfigParameter;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace DeviceConfigurator.Abstractions
+namespace zalsaZo.Abstractions
 {
     public static class BandService
     {

@@ -1,4 +1,4 @@
-namespace DeviceConfigurator.ConfigViewer
+namespace zalsaZo.ConfigViewer
 {
     partial class ConfigView
     {

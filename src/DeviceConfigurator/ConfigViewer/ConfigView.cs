@@ -1,10 +1,10 @@
-using DeviceConfigurator.Logs;
+using zalsaZo.Logs;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace DeviceConfigurator.ConfigViewer
+namespace zalsaZo.ConfigViewer
 {
     public partial class ConfigView : Form
     {
@@ -31,7 +31,7 @@ namespace DeviceConfigurator.ConfigViewer
             // Invoke runs the upload synchronously, so it completes before the dialog closes.
             this.Invoke(new Action(() =>
             {
-                ConfigurationForm._Zalsazo.RunUploadToWiredDevice(LinesToSave);
+                zalsaZo._Zalsazo.RunUploadToWiredDevice(LinesToSave);
             }));
             Close();
         }

@@ -2,10 +2,25 @@ using System;
 using System.IO.Ports;
 using System.Management;
 
-namespace DeviceConfigurator.DeviceEventsWatcher
+namespace zalsaZo.DeviceEventsWatcher
 {
     public class DeviceEventsWatcherService
     {
+        private ManagementEventWatcher insertWatcher, removeWatcher;
+
+        /// <summary>
+        /// Starts watching for devices being plugged in and removed; each change runs Detect().
+        /// </summary>
+        public void StartWatching()
+        {
+            insertWatcher = new ManagementEventWatcher("SELECT * FROM __InstanceCreationEvent WITHIN 2 WHERE TargetInstance ISA 'Win32_PnPEntity'");
+            insertWatcher.EventArrived += DeviceInsertEvent;
+            insertWatcher.Start();
+            removeWatcher = new ManagementEventWatcher("SELECT * FROM __InstanceDeletionEvent WITHIN 2 WHERE TargetInstance ISA 'Win32_PnPEntity'");
+            removeWatcher.EventArrived += DeviceRemoveEvent;
+            removeWatcher.Start();
+        }
+
         private void DeviceInsertEvent(object sender, EventArrivedEventArgs e)
         {
             var device = (ManagementBaseObject)e.NewEvent["TargetInstance"];
@@ -24,19 +39,19 @@ namespace DeviceConfigurator.DeviceEventsWatcher
         /// </summary>
         public void Detect()
         {
-            ConfigurationForm._Zalsazo.Invoke(new Action(() =>
+            zalsaZo._Zalsazo.Invoke(new Action(() =>
             {
                 var isInFwMode = new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity where DeviceID LIKE '%VID_1FC9&PID_F003%'");
                 var collection = isInFwMode.Get();
                 if (collection.Count > 0)
                 {
-                    ConfigurationForm._Zalsazo.ConnectButton.Enabled = true;
-                    ConfigurationForm._Zalsazo.IsBarConnected = true;
+                    zalsaZo._Zalsazo.ConnectButton.Enabled = true;
+                    zalsaZo._Zalsazo.IsBarConnected = true;
                 }
                 else
                 {
-                    ConfigurationForm._Zalsazo.IsBarConnected = false;
-                    ConfigurationForm._Zalsazo.ConnectButton.Enabled = false;
+                    zalsaZo._Zalsazo.IsBarConnected = false;
+                    zalsaZo._Zalsazo.ConnectButton.Enabled = false;
                 }
 
                 // Any serial port enables Connect even when the USB device is absent;
@@ -44,9 +59,9 @@ namespace DeviceConfigurator.DeviceEventsWatcher
                 var ports = SerialPort.GetPortNames();
                 if (ports.Length > 0)
                 {
-                    ConfigurationForm._Zalsazo.Invoke(new Action(() =>
+                    zalsaZo._Zalsazo.Invoke(new Action(() =>
                     {
-                        ConfigurationForm._Zalsazo.ConnectButton.Enabled = true;
+                        zalsaZo._Zalsazo.ConnectButton.Enabled = true;
                     }));
                 }
             }));

@@ -1,6 +1,5 @@
-using DeviceConfigurator._NsgbConfigParameter;
 
-namespace DeviceConfigurator.Extensions
+namespace zalsaZo.Extensions
 {
     public partial class ParametersExtension
     {

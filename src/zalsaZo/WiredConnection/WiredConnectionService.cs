@@ -1,4 +1,3 @@
-using GMap.NET;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -53,7 +52,7 @@ namespace zalsaZo.WiredConnection
                     string indata = _serialPort.ReadExisting();
                     if (indata.Contains("Wrong PASSWORD"))
                     {
-                        System.Windows.MessageBox.Show("Wrong PASSWORD!");
+                        MessageBox.Show("Wrong PASSWORD!");
                         Disconnect();
                         return;
                     }
@@ -79,7 +78,7 @@ namespace zalsaZo.WiredConnection
                         // on an interactive connect.
                         if (writing)
                             break;
-                        System.Windows.MessageBox.Show("Connection to GLP v2.0 succeeded");
+                        MessageBox.Show("Connection to GLP v2.0 succeeded");
                         zalsaZo._Zalsazo.Invoke(new Action(delegate
                         {
                             var sensorStatus = zalsaZo._Zalsazo.GetConfigurationValue("accel_cal");
@@ -102,7 +101,7 @@ namespace zalsaZo.WiredConnection
                         {
                             zalsaZo._Zalsazo.tabControl1.Controls.Add(zalsaZo._Zalsazo.OutputsTab);
                            
-                                zalsaZo._Zalsazo.Glp2Connected = true;
+                                zalsaZo._Zalsazo.Galvovio2Connected = true;
                                 zalsaZo._Zalsazo.backupCfg_btn.Enabled = true;
                                 zalsaZo._Zalsazo.formatDevice_btn.Enabled = true;
                             
@@ -113,7 +112,7 @@ namespace zalsaZo.WiredConnection
                     {
                         l = false;
                         Disconnect();
-                        System.Windows.MessageBox.Show("Trying to connect failed");
+                        MessageBox.Show("Trying to connect failed");
                     }
                     Thread.Sleep(1000);
                     CountConnectLoop++;
@@ -137,7 +136,7 @@ namespace zalsaZo.WiredConnection
             catch(Exception e)
             {
                 Log.LogMessage($"Wired connection error! \n Msg: {e.Message}");
-                System.Windows.MessageBox.Show($"ERROR! \n{e.Message}");
+                MessageBox.Show($"ERROR! \n{e.Message}");
             }
         }
 
@@ -233,7 +232,7 @@ namespace zalsaZo.WiredConnection
             }
             catch (Exception e)
             {
-                System.Windows.MessageBox.Show("ERROR WHILE SENDING COMMAND! \n" + e.Message);
+                MessageBox.Show("ERROR WHILE SENDING COMMAND! \n" + e.Message);
                 Disconnect();
             }
         }
@@ -284,7 +283,7 @@ namespace zalsaZo.WiredConnection
             catch(Exception)
             {
                 Disconnect();
-                System.Windows.MessageBox.Show("Connection to GLP v2.0 failed");
+                MessageBox.Show("Connection to GLP v2.0 failed");
             }
         }
     }
