@@ -535,6 +535,8 @@ namespace zalsaZo
             // If "250" is not in the list, IndexOf returns -1 and the combo is left with no
             // selection.
             this.CANSpeedCmb.SelectedIndex = this.CANSpeedCmb.Items.IndexOf("250");
+            this.CAN2OnOffCmb.SelectedIndex = 0;
+            this.CAN2SpeedCmb.SelectedIndex = this.CAN2SpeedCmb.Items.IndexOf("250");
             this.IDtable.ColumnModel = this.IDcolumnModel;
             this.IDtable.TableModel = this.IDtableModel;
             this.IDcolumnModel.Columns.Add(new TextColumn("Driver ID", 130));

@@ -32,8 +32,7 @@ namespace zalsaZo
 		/// reordering names within an entry changes which part each control gets. Only the keys
 		/// listed here are linked to controls. Keys are case-sensitive because the dictionary uses
 		/// the default string comparer. A duplicate key throws when the type initializes, so the
-		/// form fails before it opens. A name may appear under more than one key, and CAN_I14 lists
-		/// CAN0ANTxt and CAN0TRTxt, which CAN_ID0 also lists. The first CAN_CFG name,
+		/// form fails before it opens. The first CAN_CFG name,
 		/// CANOnOffCmbCANModeCmb, has no comma in it and is one name. Keys past CAN_ID9 are written
 		/// CAN_I10 to CAN_I15, so they cannot be built by appending a number to "CAN_ID". Control
 		/// names must match the designer's field names exactly, because nothing checks them when
@@ -59,7 +58,7 @@ namespace zalsaZo
 			{ "ALARM6", "AlarmAction6Txt"},
 			{ "ALARM7", "AlarmAction7Txt"},
 			{ "BLUETOOTH", "BluetoothCmb"},
-			{ "CAN_CFG", "CANOnOffCmbCANModeCmb,CANSpeedCmb,CarBrandCarModel,CanSendChb"},
+			{ "CAN_CFG", "CANOnOffCmbCANModeCmb,CANSpeedCmb,CarBrandCarModel,ignModeChb"},
 			{ "CAN_ID0", "CAN0Txt,CAN0Value,CAN0D0Txt,CAN0D1Txt,CAN0D2Txt,CAN0D3Txt,CAN0MaskTxt,CAN0ATxt,CAN0CTxt,CAN0BTxt,CAN0DTxt,CAN0CFTxt,CAN0ANTxt,CAN0TRTxt"},
 			{ "CAN_ID1", "CAN1Txt,CAN1Value,CAN1D0Txt,CAN1D1Txt,CAN1D2Txt,CAN1D3Txt,CAN1MaskTxt,CAN1ATxt,CAN1CTxt,CAN1BTxt,CAN1DTxt,CAN1CFTxt,CAN1ANTxt,CAN1TRTxt"},
 			{ "CAN_ID2", "CAN2Txt,CAN2Value,CAN2D0Txt,CAN2D1Txt,CAN2D2Txt,CAN2D3Txt,CAN2MaskTxt,CAN2ATxt,CAN2CTxt,CAN2BTxt,CAN2DTxt,CAN2CFTxt,CAN2ANTxt,CAN2TRTxt"},
@@ -74,7 +73,7 @@ namespace zalsaZo
 			{ "CAN_I11", "CAN11Txt,CAN11Value,CAN11D0Txt,CAN11D1Txt,CAN11D2Txt,CAN11D3Txt,CAN11MaskTxt,CAN11ATxt,CAN11CTxt,CAN11BTxt,CAN11DTxt,CAN11CFTxt,CAN11ANTxt,CAN11TRTxt"},
 			{ "CAN_I12", "CAN12Txt,CAN12Value,CAN12D0Txt,CAN12D1Txt,CAN12D2Txt,CAN12D3Txt,CAN12MaskTxt,CAN12ATxt,CAN12CTxt,CAN12BTxt,CAN12DTxt,CAN12CFTxt,CAN12ANTxt,CAN12TRTxt"},
 			{ "CAN_I13", "CAN13Txt,CAN13Value,CAN13D0Txt,CAN13D1Txt,CAN13D2Txt,CAN13D3Txt,CAN13MaskTxt,CAN13ATxt,CAN13CTxt,CAN13BTxt,CAN13DTxt,CAN13CFTxt,CAN13ANTxt,CAN13TRTxt"},
-			{ "CAN_I14", "CAN14Txt,CAN14Value,CAN14D0Txt,CAN14D1Txt,CAN14D2Txt,CAN14D3Txt,CAN14MaskTxt,CAN14ATxt,CAN14CTxt,CAN14BTxt,CAN14DTxt,CAN14CFTxt,CAN0ANTxt,CAN0TRTxt"},
+			{ "CAN_I14", "CAN14Txt,CAN14Value,CAN14D0Txt,CAN14D1Txt,CAN14D2Txt,CAN14D3Txt,CAN14MaskTxt,CAN14ATxt,CAN14CTxt,CAN14BTxt,CAN14DTxt,CAN14CFTxt,CAN14ANTxt,CAN14TRTxt"},
 			{ "CAN_I15", "CAN15Txt,CAN15Value,CAN15D0Txt,CAN15D1Txt,CAN15D2Txt,CAN15D3Txt,CAN15MaskTxt,CAN15ATxt,CAN15CTxt,CAN15BTxt,CAN15DTxt,CAN15CFTxt,CAN15ANTxt,CAN15TRTxt"},
 			{ "DEV_NAME", "DeviceNameTxt"},
 			{ "DIS_CFG", "DistanceCmb"},

@@ -401,11 +401,10 @@ namespace zalsaZo
                                             {
                                                 if (val.Key.Contains("CAN") && val.Key.Contains("Value"))
                                                 {
-                                                    // The character at position 3 of a key such as
-                                                    // "CAN3ValueCmb" is the channel digit, so only
-                                                    // channels 0 to 9 can be addressed. The raw value is
+                                                    // The digits between "CAN" and "Value" of a key such
+                                                    // as "CAN12Value" are the channel. The raw value is
                                                     // also copied into the matching CAN<n>IDTxt.
-                                                    string canIndex = val.Key.Substring(3, 1);
+                                                    string canIndex = val.Key.Substring(3, val.Key.IndexOf("Value") - 3);
                                                     ((System.Windows.Forms.ComboBox)CANTab.Controls[val.Key]).SelectedItem = CAN.getParameterName((CarBrand.SelectedItem == null) ? string.Empty : CarBrand.SelectedItem.ToString(), (CarModel.SelectedItem == null) ? string.Empty : CarModel.SelectedItem.ToString(), val.Value);
                                                     CANTab.Controls["CAN" + canIndex + "IDTxt"].Text = val.Value;
                                                 }
