@@ -20,6 +20,8 @@ namespace zalsaZo.Tests
 
         public static zalsaZo Form => form.Value;
 
+        public static readonly List<Exception> Errors = new List<Exception>();
+
         static zalsaZo Start()
         {
             zalsaZo started = null;
@@ -27,7 +29,11 @@ namespace zalsaZo.Tests
             var thread = new Thread(() =>
             {
                 started = new zalsaZo();
+                // Closing the form ends the process; the test host closes it when it ends.
+                started.FormClosing -= (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), started, "zalsaZo_FormClosing");
                 started.Shown += (s, e) => shown.Set();
+                // An exception on the UI thread outside an Invoke is kept for the tests to see.
+                Application.ThreadException += (s, e) => Errors.Add(e.Exception);
                 Application.Run(started);
             });
             thread.IsBackground = true;
