@@ -301,6 +301,8 @@ namespace zalsaZo
             this.InputsTab.Controls.Add(this.PulseThreshTxt);
             this.InputsTab.Controls.Add(this.PulseHystTxt);
             this.InputsTab.Controls.Add(this.PulsometerVal);
+            this.InputsTab.Controls.Add(this.GetPulsometerVal);
+            this.InputsTab.Controls.Add(this.SetPulsometerVal);
             this.InputsTab.Controls.Add(this.SleepPar0Txt);
             this.InputsTab.Controls.Add(this.SleepPar1Cmb);
             this.InputsTab.Controls.Add(this.SleepPar2Cmb);

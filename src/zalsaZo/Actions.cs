@@ -220,8 +220,10 @@ namespace zalsaZo
               else
               {
                 // Bits 8-11 give the action type, and the low byte is printed as its decimal
-                // number. For example, 0x40C gives "Select Filter 12".
-                outR[index] += ActionsList.Where(r => r.Value == (val & 0xF00)).Select(r => r.Key).FirstOrDefault() + " " + (val & 0x0FF) + ";";
+                // number. For example, 0x40C gives "Select Filter 12"; 0x110 to 0x11F are
+                // "Enable Out on 2s" 0 to 15.
+                int type = (val & 0xFF0) == 0x110 ? 0x110 : val & 0xF00;
+                outR[index] += ActionsList.Where(r => r.Value == type).Select(r => r.Key).FirstOrDefault() + " " + ((val & 0x0FF) - (type & 0x0FF)) + ";";
               }
             }
             else
@@ -273,7 +275,8 @@ namespace zalsaZo
             }
             else
             {
-              outR += ActionsList.Where(r => r.Value == (val & 0xF00)).Select(r => r.Key).FirstOrDefault() + " " + (val & 0x0FF) + ";";
+              int type = (val & 0xFF0) == 0x110 ? 0x110 : val & 0xF00;
+              outR += ActionsList.Where(r => r.Value == type).Select(r => r.Key).FirstOrDefault() + " " + ((val & 0x0FF) - (type & 0x0FF)) + ";";
             }
           }
         }

@@ -650,12 +650,8 @@ namespace zalsaZo
                                             this.CAN3D3Txt.Text = fields.Count<string>() < 6 || string.IsNullOrEmpty(fields[5]) ? string.Empty : fields[5];
                                             this.CAN3MaskTxt.Text = fields.Count<string>() < 7 || string.IsNullOrEmpty(fields[6]) ? string.Empty : fields[6];
                                             this.CAN3ATxt.Text = fields.Count<string>() < 8 || string.IsNullOrEmpty(fields[7]) ? string.Empty : fields[7];
-                                            // Swap as on the other channels, but the guards test
-                                            // the field opposite the one that is read. A value
-                                            // with exactly nine fields passes the first test and
-                                            // then reads fields[9], which throws.
-                                            this.CAN3BTxt.Text = fields.Count<string>() < 9 || string.IsNullOrEmpty(fields[8]) ? string.Empty : fields[9];
-                                            this.CAN3CTxt.Text = fields.Count<string>() < 10 || string.IsNullOrEmpty(fields[9]) ? string.Empty : fields[8];
+                                            this.CAN3BTxt.Text = fields.Count<string>() < 10 || string.IsNullOrEmpty(fields[9]) ? string.Empty : fields[9];
+                                            this.CAN3CTxt.Text = fields.Count<string>() < 9 || string.IsNullOrEmpty(fields[8]) ? string.Empty : fields[8];
                                             this.CAN3DTxt.Text = fields.Count<string>() < 11 || string.IsNullOrEmpty(fields[10]) ? string.Empty : fields[10];
                                             this.CAN3CFTxt.Text = fields.Count<string>() < 12 || string.IsNullOrEmpty(fields[11]) ? string.Empty : fields[11];
                                             this.CAN3ANTxt.Text = fields.Count<string>() < 13 || string.IsNullOrEmpty(fields[12]) ? string.Empty : fields[12];
@@ -706,10 +702,8 @@ namespace zalsaZo
                                             this.CAN4D3Txt.Text = fields.Count<string>() < 6 || string.IsNullOrEmpty(fields[5]) ? string.Empty : fields[5];
                                             this.CAN4MaskTxt.Text = fields.Count<string>() < 7 || string.IsNullOrEmpty(fields[6]) ? string.Empty : fields[6];
                                             this.CAN4ATxt.Text = fields.Count<string>() < 8 || string.IsNullOrEmpty(fields[7]) ? string.Empty : fields[7];
-                                            // Channels 4 to 7 read B and C straight from fields 8
-                                            // and 9, without the swap used by channels 0 to 3.
-                                            this.CAN4BTxt.Text = fields.Count<string>() < 9 || string.IsNullOrEmpty(fields[8]) ? string.Empty : fields[8];
-                                            this.CAN4CTxt.Text = fields.Count<string>() < 10 || string.IsNullOrEmpty(fields[9]) ? string.Empty : fields[9];
+                                            this.CAN4BTxt.Text = fields.Count<string>() < 10 || string.IsNullOrEmpty(fields[9]) ? string.Empty : fields[9];
+                                            this.CAN4CTxt.Text = fields.Count<string>() < 9 || string.IsNullOrEmpty(fields[8]) ? string.Empty : fields[8];
                                             this.CAN4DTxt.Text = fields.Count<string>() < 11 || string.IsNullOrEmpty(fields[10]) ? string.Empty : fields[10];
                                             this.CAN4CFTxt.Text = fields.Count<string>() < 12 || string.IsNullOrEmpty(fields[11]) ? string.Empty : fields[11];
                                             this.CAN4ANTxt.Text = fields.Count<string>() < 13 || string.IsNullOrEmpty(fields[12]) ? string.Empty : fields[12];
@@ -760,8 +754,8 @@ namespace zalsaZo
                                             this.CAN5D3Txt.Text = fields.Count<string>() < 6 || string.IsNullOrEmpty(fields[5]) ? string.Empty : fields[5];
                                             this.CAN5MaskTxt.Text = fields.Count<string>() < 7 || string.IsNullOrEmpty(fields[6]) ? string.Empty : fields[6];
                                             this.CAN5ATxt.Text = fields.Count<string>() < 8 || string.IsNullOrEmpty(fields[7]) ? string.Empty : fields[7];
-                                            this.CAN5BTxt.Text = fields.Count<string>() < 9 || string.IsNullOrEmpty(fields[8]) ? string.Empty : fields[8];
-                                            this.CAN5CTxt.Text = fields.Count<string>() < 10 || string.IsNullOrEmpty(fields[9]) ? string.Empty : fields[9];
+                                            this.CAN5BTxt.Text = fields.Count<string>() < 10 || string.IsNullOrEmpty(fields[9]) ? string.Empty : fields[9];
+                                            this.CAN5CTxt.Text = fields.Count<string>() < 9 || string.IsNullOrEmpty(fields[8]) ? string.Empty : fields[8];
                                             this.CAN5DTxt.Text = fields.Count<string>() < 11 || string.IsNullOrEmpty(fields[10]) ? string.Empty : fields[10];
                                             this.CAN5CFTxt.Text = fields.Count<string>() < 12 || string.IsNullOrEmpty(fields[11]) ? string.Empty : fields[11];
                                             this.CAN5ANTxt.Text = fields.Count<string>() < 13 || string.IsNullOrEmpty(fields[12]) ? string.Empty : fields[12];
@@ -812,8 +806,8 @@ namespace zalsaZo
                                             this.CAN6D3Txt.Text = fields.Count<string>() < 6 || string.IsNullOrEmpty(fields[5]) ? string.Empty : fields[5];
                                             this.CAN6MaskTxt.Text = fields.Count<string>() < 7 || string.IsNullOrEmpty(fields[6]) ? string.Empty : fields[6];
                                             this.CAN6ATxt.Text = fields.Count<string>() < 8 || string.IsNullOrEmpty(fields[7]) ? string.Empty : fields[7];
-                                            this.CAN6BTxt.Text = fields.Count<string>() < 9 || string.IsNullOrEmpty(fields[8]) ? string.Empty : fields[8];
-                                            this.CAN6CTxt.Text = fields.Count<string>() < 10 || string.IsNullOrEmpty(fields[9]) ? string.Empty : fields[9];
+                                            this.CAN6BTxt.Text = fields.Count<string>() < 10 || string.IsNullOrEmpty(fields[9]) ? string.Empty : fields[9];
+                                            this.CAN6CTxt.Text = fields.Count<string>() < 9 || string.IsNullOrEmpty(fields[8]) ? string.Empty : fields[8];
                                             this.CAN6DTxt.Text = fields.Count<string>() < 11 || string.IsNullOrEmpty(fields[10]) ? string.Empty : fields[10];
                                             this.CAN6CFTxt.Text = fields.Count<string>() < 12 || string.IsNullOrEmpty(fields[11]) ? string.Empty : fields[11];
                                             this.CAN6ANTxt.Text = fields.Count<string>() < 13 || string.IsNullOrEmpty(fields[12]) ? string.Empty : fields[12];
@@ -864,8 +858,8 @@ namespace zalsaZo
                                             this.CAN7D3Txt.Text = fields.Count<string>() < 6 || string.IsNullOrEmpty(fields[5]) ? string.Empty : fields[5];
                                             this.CAN7MaskTxt.Text = fields.Count<string>() < 7 || string.IsNullOrEmpty(fields[6]) ? string.Empty : fields[6];
                                             this.CAN7ATxt.Text = fields.Count<string>() < 8 || string.IsNullOrEmpty(fields[7]) ? string.Empty : fields[7];
-                                            this.CAN7BTxt.Text = fields.Count<string>() < 9 || string.IsNullOrEmpty(fields[8]) ? string.Empty : fields[8];
-                                            this.CAN7CTxt.Text = fields.Count<string>() < 10 || string.IsNullOrEmpty(fields[9]) ? string.Empty : fields[9];
+                                            this.CAN7BTxt.Text = fields.Count<string>() < 10 || string.IsNullOrEmpty(fields[9]) ? string.Empty : fields[9];
+                                            this.CAN7CTxt.Text = fields.Count<string>() < 9 || string.IsNullOrEmpty(fields[8]) ? string.Empty : fields[8];
                                             this.CAN7DTxt.Text = fields.Count<string>() < 11 || string.IsNullOrEmpty(fields[10]) ? string.Empty : fields[10];
                                             this.CAN7CFTxt.Text = fields.Count<string>() < 12 || string.IsNullOrEmpty(fields[11]) ? string.Empty : fields[11];
                                             this.CAN7ANTxt.Text = fields.Count<string>() < 13 || string.IsNullOrEmpty(fields[12]) ? string.Empty : fields[12];
@@ -1323,15 +1317,13 @@ namespace zalsaZo
                                             {
                                             }
                                             goto default;
-                                        // Both boxes take field 1, so the threshold and hysteresis
-                                        // show the same value.
                                         case 96:
                                             try
                                             {
                                                 this.PulseThreshTxt.Text = string.Empty;
                                                 this.PulseHystTxt.Text = string.Empty;
                                                 fields = keyValuePair.Value.Split(',');
-                                                this.PulseThreshTxt.Text = fields[1];
+                                                this.PulseThreshTxt.Text = fields[0];
                                                 this.PulseHystTxt.Text = fields[1];
                                             }
                                             catch

@@ -572,9 +572,9 @@ namespace zalsaZo
             this.SoftwareVersionTxt.Text = Assembly.GetEntryAssembly().GetName().Version.Major.ToString() + "." + Assembly.GetEntryAssembly().GetName().Version.Minor.ToString();
             this.AddToolTipToControls(this);
             this.webSiteLink.Links.Remove(this.webSiteLink.Links[0]);
-            this.webSiteLink.Links.Add(0, this.webSiteLink.Text.Length, "http://" + fbrand.getText("www.configurator-home.example"));
+            this.webSiteLink.Links.Add(0, this.webSiteLink.Text.Length, this.webSiteLink.Text);
             this.mailLink.Links.Remove(this.mailLink.Links[0]);
-            this.mailLink.Links.Add(0, this.mailLink.Text.Length, "mailto:" + fbrand.getText("info@configurator-home.example"));
+            this.mailLink.Links.Add(0, this.mailLink.Text.Length, "mailto:" + this.mailLink.Text);
             this.RunWatcher();
             this.CheckUpdates();
         }
@@ -618,14 +618,17 @@ namespace zalsaZo
                 if (file.EndsWith(".dil"))
                 {
                     this.parseDriverIDsFile(file);
+                    this.label8.Text = "Used: " + calculateOccupancy(this.IDtableModel.Rows.Count, 2621).ToString("0.0") + " %";
                 }
                 if (file.EndsWith(".gfl"))
                 {
                     Geofences.parseGeofencesFile(file, ref this.geoTableModel);
+                    this.label22.Text = "Used: " + calculateOccupancy(Geofences.generateGeofenceFileForDevice(this.geoTableModel).Length, 65535).ToString("0.0") + " %";
                 }
                 if (file.EndsWith(".kml"))
                 {
                     Geofences.parseKMLFile(file, ref this.geoTableModel);
+                    this.label22.Text = "Used: " + calculateOccupancy(Geofences.generateGeofenceFileForDevice(this.geoTableModel).Length, 65535).ToString("0.0") + " %";
                 }
             }
             catch (Exception exception)
@@ -648,13 +651,13 @@ namespace zalsaZo
 
         private void SoftwareVersionTxt_Click(object sender, EventArgs e)
         {
-            // The Personal folder path and the WINDIR value are read here, but Explorer is opened
-            // on ".", which is the process's current directory.
+            // The Personal folder path is read here but not used; Explorer is opened on the
+            // program's folder.
             string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             string environmentVariable = Environment.GetEnvironmentVariable("WINDIR");
             Process process1 = new Process();
             process1.StartInfo.FileName = environmentVariable + @"\explorer.exe";
-            process1.StartInfo.Arguments = ".";
+            process1.StartInfo.Arguments = "\"" + Application.StartupPath + "\"";
             process1.Start();
         }
 
@@ -666,6 +669,7 @@ namespace zalsaZo
             if (e.CellPos.Column == 3)
             {
                 this.IDtableModel.Rows.RemoveAt(e.CellPos.Row);
+                this.label8.Text = "Used: " + calculateOccupancy(this.IDtableModel.Rows.Count, 2621).ToString("0.0") + " %";
             }
             if ((e.CellPos.Column == 2) || (e.CellPos.Column == 1))
             {

@@ -193,6 +193,8 @@ namespace zalsaZo
         /// </summary>
         private void zalsaZo_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Application.Exit raises FormClosing again; detached first so it does not recurse.
+            FormClosing -= zalsaZo_FormClosing;
             Application.Exit();
             System.Diagnostics.Process.GetCurrentProcess().Kill();
         }

@@ -265,7 +265,7 @@ namespace zalsaZo
                     else if (elementName == "BatteryOnVoltage") BatteryOnVoltageTxt.Text = elementValue;
                     else if (elementName == "BatteryOffVoltage") BatteryOffVoltageTxt.Text = elementValue;
                     else if (elementName == "IgnitionCANID") IgnitionCANIDTxt.Text = elementValue;
-                    else if (elementName == "IgnitionCANValue") IgnitionCANValueTxt.Text = elementValue;
+                    else if (elementName == "IgnitionCANValueTxt") IgnitionCANValueTxt.Text = elementValue;
                     else if (elementName == "IgnitionInputNo") IgnitionInputNoTxt.Text = elementValue;
                     else if (elementName == "BatteryVoltageParameter") BatteryVoltageParameterTxt.Text = elementValue;
                     else if (elementName == "SupplyVoltageParameter") SupplyVoltageParameterTxt.Text = elementValue;
@@ -281,6 +281,7 @@ namespace zalsaZo
                     else if (elementName == "Adc2Par3") Adc2Par3Txt.Text = elementValue;
                     else if (elementName == "Adc2Par4") Adc2Par4Txt.Text = elementValue;
                     else if (elementName == "Adc2Par5") Adc2Par5Txt.Text = elementValue;
+                    else if (elementName == "Adc2SleepTreshold") Adc2SleepTreshold.Text = elementValue;
                     else if (elementName == "Adc2_1Plus_Chb") Adc2_1Plus_Chb.Checked = Convert.ToBoolean(elementValue);
                     else if (elementName == "Adc2_2Plus_Chb") Adc2_2Plus_Chb.Checked = Convert.ToBoolean(elementValue);
                     else if (elementName == "Adc2_3Plus_Chb") Adc2_3Plus_Chb.Checked = Convert.ToBoolean(elementValue);
@@ -310,7 +311,9 @@ namespace zalsaZo
                     else if (elementName == "Eco6") Eco6Txt.Text = elementValue;
                     else if (elementName == "EcoEvnt1") EcoEvnt1Txt.Text = elementValue;
                     else if (elementName == "EcoEvnt2") EcoEvnt2Txt.Text = elementValue;
-                    else if (elementName == "EcoEvnt3") EcoEvnt2Txt.Text = elementValue;
+                    else if (elementName == "EcoEvnt3") EcoEvnt3Txt.Text = elementValue;
+                    else if (elementName == "EcoEvnt4") EcoEvnt4Txt.Text = elementValue;
+                    else if (elementName == "EcoEvnt5") EcoEvnt5Txt.Text = elementValue;
 
                     else if (elementName == "SleepPar0") SleepPar0Txt.Text = elementValue;
                     else if (elementName == "SleepPar1") SleepPar1Cmb.SelectedIndex = Convert.ToInt16(elementValue);

@@ -307,9 +307,7 @@ namespace zalsaZo
                     configWriter.WriteString(Adc2Par5Txt.Text);
                     configWriter.WriteEndElement();
                     configWriter.WriteStartElement("Adc2SleepTreshold");
-                    // This writes the ToString result of Adc2SleepTreshold itself, not a Text
-                    // property, unlike the neighbouring fields.
-                    configWriter.WriteString(Adc2SleepTreshold.ToString());
+                    configWriter.WriteString(Adc2SleepTreshold.Text);
                     configWriter.WriteEndElement();
                     // ADC 2 used inputs checkboxes
                     configWriter.WriteStartElement("Adc2_1GND_Chb");
@@ -572,6 +570,16 @@ namespace zalsaZo
                     configWriter.WriteString(AGFRadiusTxt.Text);
                     configWriter.WriteEndElement();
 
+                    // CarID comes before CANEnable and CANSpeed: selecting the model on load sets
+                    // the car's default CAN type and speed, which the saved ones then replace.
+                    configWriter.WriteStartElement("CarID");
+
+                    // When no brand or model is selected, null is passed for it. What CAN.getCarId
+                    // returns in that case is whatever gets stored. The script branch handles a
+                    // missing or single-space selection itself and writes 0 instead.
+                    configWriter.WriteString(CAN.getCarId(CarBrand.SelectedItem != null ? CarBrand.SelectedItem.ToString() : null, CarModel.SelectedItem != null ? CarModel.SelectedItem.ToString() : null));
+
+                    configWriter.WriteEndElement();
                     configWriter.WriteStartElement("CANEnable");
                     configWriter.WriteString(CANOnOffCmb.SelectedIndex.ToString());
                     configWriter.WriteEndElement();
@@ -581,14 +589,6 @@ namespace zalsaZo
                     configWriter.WriteEndElement();
                     configWriter.WriteStartElement("CANSpeed");
                     configWriter.WriteString(CANSpeedCmb.SelectedIndex.ToString());
-                    configWriter.WriteEndElement();
-                    configWriter.WriteStartElement("CarID");
-
-                    // When no brand or model is selected, null is passed for it. What CAN.getCarId
-                    // returns in that case is whatever gets stored. The script branch handles a
-                    // missing or single-space selection itself and writes 0 instead.
-                    configWriter.WriteString(CAN.getCarId(CarBrand.SelectedItem != null ? CarBrand.SelectedItem.ToString() : null, CarModel.SelectedItem != null ? CarModel.SelectedItem.ToString() : null));
-
                     configWriter.WriteEndElement();
 
                     configWriter.WriteStartElement("mqttRetransmitTimeout");
@@ -656,6 +656,9 @@ namespace zalsaZo
                         configWriter.WriteEndElement();
                         configWriter.WriteStartElement("CAN" + i + "TR");
                         configWriter.WriteString(((TextBox)FindControl(this, "CAN" + i + "TRTxt")).Text);
+                        configWriter.WriteEndElement();
+                        configWriter.WriteStartElement("CAN" + i + "Enc");
+                        configWriter.WriteString(((TextBox)FindControl(this, "CAN" + i + "Enc")).Text);
                         configWriter.WriteEndElement();
                     }
                     configWriter.WriteStartElement("FaultCodes");
@@ -806,7 +809,7 @@ namespace zalsaZo
                     // The ADC2 input check boxes are reduced to one integer, which becomes the
                     // eighth and last ADC2_CFG field. Adc2SleepTreshold fills the seventh.
                     int adc2InputsConfig = GetAdc2InputsCfg();
-                    tw.WriteLine(".set ADC2_CFG " + Adc2Par0Txt.Text + "," + Adc2Par1Txt.Text + "," + Adc2Par2Txt.Text + "," + Adc2Par3Txt.Text + "," + Adc2Par4Txt.Text + "," + Adc2Par5Txt.Text + "," + Adc2SleepTreshold?.ToString() + "," + adc2InputsConfig.ToString());
+                    tw.WriteLine(".set ADC2_CFG " + Adc2Par0Txt.Text + "," + Adc2Par1Txt.Text + "," + Adc2Par2Txt.Text + "," + Adc2Par3Txt.Text + "," + Adc2Par4Txt.Text + "," + Adc2Par5Txt.Text + "," + Adc2SleepTreshold?.Text + "," + adc2InputsConfig.ToString());
                     tw.WriteLine(".set PULSE_CFG " + PulseCmb.SelectedIndex.ToString() + "," + PulseTxt.Text);
                     tw.WriteLine(".set PULSE_THRESH " + PulseThreshTxt.Text + "," + PulseHystTxt.Text);
                     tw.WriteLine(".set EXTEN_CFG " + ExtenCfgCmb.SelectedIndex.ToString() + "," + Exten2CfgTxt.Text);

@@ -274,6 +274,7 @@ namespace zalsaZo
        
         private void disconectedButtons()
         {
+            Galvovio2Connected = false;
             connectedLabel.Text = "Disconnected";
             SaveToDeviceButton.Enabled = false;
             LoadFromDeviceButton.Enabled = false;

@@ -34,7 +34,7 @@ namespace zalsaZo
                 configNameValueList.Add(".set USER_TEL2 " + UserPhone2NumberTxt.Text);
                 configNameValueList.Add(".set USER_TEL3 " + UserPhone3NumberTxt.Text);
                 configNameValueList.Add(".set LENGTH_TEL " + LengthTelTxt.Text);
-                configNameValueList.Add(".set Limit_TEL " + LimitTelTxt.Text);
+                configNameValueList.Add(".set LIMIT_TEL " + LimitTelTxt.Text);
                 configNameValueList.Add(".set RSMBP_CFG " + RSMBPAddressTxt.Text);
                 configNameValueList.Add(".set REPORT_MESSAGE " + ReportMessageTxt.Text);
                 configNameValueList.Add(".set FWD_MESSAGE " + ForwardMessageTxt.Text);

@@ -4,7 +4,8 @@
 // is LIKE a pattern ('%VID_1FC9&PID_F003%'), and creation/deletion watchers that raise EventArrived
 // off the UI thread when a device is plugged in or removed. The devices are this machine's USB
 // devices from sysfs (/sys/bus/usb/devices/*/idVendor, idProduct), with DeviceID
-// "USB\VID_xxxx&PID_yyyy\<sysfs name>".
+// "USB\VID_xxxx&PID_yyyy\<sysfs name>", and the devices listed in ZALSAZO_USB_DEVICES (";"-separated,
+// e.g. "VID_1FC9&PID_F003" for the USB adapter that the Rika.USBHid stand-in plays, which has no sysfs entry).
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -34,6 +35,8 @@ namespace System.Management
         internal static List<ManagementBaseObject> UsbDevices()
         {
             var devices = new List<ManagementBaseObject>();
+            foreach (string id in (Environment.GetEnvironmentVariable("ZALSAZO_USB_DEVICES") ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                devices.Add(new ManagementBaseObject(new Dictionary<string, object> { { "DeviceID", "USB\\" + id + "\\env" } }));
             const string root = "/sys/bus/usb/devices";
             if (!Directory.Exists(root))
                 return devices;

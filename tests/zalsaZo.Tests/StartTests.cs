@@ -12,7 +12,7 @@ namespace zalsaZo.Tests
         {
             var tabs = Ui.Get(() => Ui.Form.tabControl1.TabPages.Cast<TabPage>().Select(t => t.Text).ToList());
             Assert.Contains("GSM / GPRS", tabs);
-            Assert.Contains("Terminal", tabs);
+            Assert.Contains("CAN", tabs);
             Assert.Contains("Acme", Ui.Get(() => Ui.Field<ComboBox>("CarBrand").Items.Cast<object>().Select(o => o.ToString()).ToList()));
             Assert.NotEmpty(Ui.Field<List<Parameter>>("Parametry"));
             Assert.Empty(Ui.Errors);

@@ -23,6 +23,10 @@ namespace zalsaZo
         {
             if (DialogResult == DialogResult.OK)
             {
+                // Mono's Save writes every setting still at its default as empty; setting each to
+                // its own value keeps it.
+                foreach (System.Configuration.SettingsProperty p in global::zalsaZo.Properties.Settings.Default.Properties)
+                    global::zalsaZo.Properties.Settings.Default[p.Name] = global::zalsaZo.Properties.Settings.Default[p.Name];
                 global::zalsaZo.Properties.Settings.Default.Save();
                 return;
             }

@@ -40,7 +40,7 @@ namespace zalsaZo.WiredConnection
                 // is closed and the attempt reported as failed.
                 int CountConnectLoop = 0;
                 // Clears the collected configuration before the device starts sending its listing.
-                zalsaZo._Zalsazo.BeginInvoke(new Action(delegate
+                zalsaZo._Zalsazo.Invoke(new Action(delegate
                 {
                     zalsaZo._Zalsazo.WiredConf = "";
                 }));
@@ -218,8 +218,8 @@ namespace zalsaZo.WiredConnection
                     _serialPort.Open();
                     Connect(zalsaZo._Zalsazo.myConnect.comPortCB.Text, zalsaZo._Zalsazo.myConnect.PasswordTxt.Text, true);
                 }
-                // Adds the handler on every call, so repeated sends on the same port stack
-                // handlers.
+                // Removed first, so repeated sends on the same port keep one handler.
+                _serialPort.DataReceived -= sp_DataReceived;
                 _serialPort.DataReceived += sp_DataReceived;
                 string fullCommand;
                 // Without endOfLine the text is sent as typed, with each "$0D$0A" turned into CR
