@@ -297,7 +297,7 @@ namespace zalsaZo.Tests
             Assert.Equal("Version: 2.73.30", version);
             // The adapter's arrival enabled the iProbe button; opening it leaves the tracker's buttons off.
             Assert.True(On("iProbeBtn"));
-            Dialog<iProbeMonitorForm>("toolStripButton1_Click", f => address = Ui.Private<Label>(f, "addressLbl").Text);
+            Dialog<iProbeMonitorForm>("toolStripButton1_Click", f => address = Ui.Private<Label>(f, "versionLbl").Text);
             Assert.Matches("^Address: [0-9A-F]+$", address);
             Assert.False(On("SaveToDeviceButton"));
         }

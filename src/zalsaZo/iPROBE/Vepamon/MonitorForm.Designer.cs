@@ -94,8 +94,8 @@ namespace zalsaZo.iPROBE.Vepamon
 
         #endregion
 
-        private System.Windows.Forms.Label versionLbl;
-        private System.Windows.Forms.Label accLbl;
+        protected System.Windows.Forms.Label versionLbl;
+        protected System.Windows.Forms.Label accLbl;
         private System.Windows.Forms.Label signalLbl;
         private System.Windows.Forms.Label receivedLbl;
         private System.Windows.Forms.Label sentLbl;

@@ -1,53 +1,21 @@
-using System;
-using System.Windows.Forms;
 using Rika.USBHid;
 
 namespace zalsaZo.iPROBE.Vepamon
 {
     /// <summary>
-    /// Live view of the iProbe kept in the settings: its address and type, and the link's signal
-    /// level and packet counters as the device's SignalPower events arrive.
+    /// Live view of the iProbe kept in the settings: the monitor's link view, headed by the probe's
+    /// address and type instead of the tracker's version.
     /// </summary>
-    public partial class iProbeMonitorForm : Form
+    public class iProbeMonitorForm : MonitorForm
     {
-        private RSMBP device;
-
-        public iProbeMonitorForm(RSMBP device)
+        public iProbeMonitorForm(RSMBP device) : base(device)
         {
-            InitializeComponent();
-            this.device = device;
-        }
-
-        private void iProbeMonitorForm_Load(object sender, EventArgs e)
-        {
-            addressLbl.Text = "Address: " + global::zalsaZo.Properties.Settings.Default.iProbeAddress;
-            typeLbl.Text = "Type: " + global::zalsaZo.Properties.Settings.Default.iProbeType;
-            device.SignalPower += device_SignalPower;
-        }
-
-        private void iProbeMonitorForm_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            device.SignalPower -= device_SignalPower;
-        }
-
-        /// <summary>
-        /// Raised off the UI thread, so the labels are updated through BeginInvoke. An event that
-        /// arrives while the window is closing is dropped.
-        /// </summary>
-        private void device_SignalPower(object sender, SignalPowerEventArgs args)
-        {
-            try
+            Text = "iProbe monitor";
+            Load += (sender, e) =>
             {
-                BeginInvoke(new Action(() =>
-                {
-                    signalLbl.Text = "Signal: " + args.signalPower.ToString() + "/5";
-                    receivedLbl.Text = "Received packets: " + args.received.ToString();
-                    sentLbl.Text = "Sent packets: " + args.sent.ToString();
-                }));
-            }
-            catch (InvalidOperationException)
-            {
-            }
+                versionLbl.Text = "Address: " + global::zalsaZo.Properties.Settings.Default.iProbeAddress;
+                accLbl.Text = "Type: " + global::zalsaZo.Properties.Settings.Default.iProbeType;
+            };
         }
     }
 }
