@@ -116,8 +116,7 @@ namespace zalsaZo.Tests
         }
 
         /// <summary>
-        /// Mono's SerialPort never raises DataReceived: this raises it once, as the port does when
-        /// data has come in. The port must hold one handler however many commands were sent.
+        /// The port must hold one DataReceived handler however many commands were sent.
         /// </summary>
         static void DataReceived()
         {
@@ -126,7 +125,6 @@ namespace zalsaZo.Tests
             var events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(port);
             var handler = (SerialDataReceivedEventHandler)events[key];
             Assert.Single(handler.GetInvocationList());
-            handler(port, null);
         }
 
         [Fact]

@@ -16,6 +16,28 @@ namespace zalsaZo.WiredConnection
     public class WiredConnectionService
     {
         private SerialPort _serialPort;
+        private SerialPort _handlerPort;
+        private System.Threading.Timer _dataTimer;
+
+        /// <summary>
+        /// Mono's SerialPort never raises DataReceived, so a timer raises sp_DataReceived for data
+        /// waiting on the port the handler was attached to, while that port is still in use.
+        /// </summary>
+        private void WatchData()
+        {
+            _handlerPort = _serialPort;
+            if (_dataTimer == null)
+                _dataTimer = new System.Threading.Timer(state =>
+                {
+                    var port = _handlerPort;
+                    try
+                    {
+                        if (port == _serialPort && port.IsOpen && port.BytesToRead > 0)
+                            sp_DataReceived(port, null);
+                    }
+                    catch (Exception) { }
+                }, null, 100, 100);
+        }
 
         /// <summary>
         /// When writing is true, the terminal is not cleared and the method returns right after the
@@ -158,6 +180,7 @@ namespace zalsaZo.WiredConnection
                 Connect(zalsaZo._Zalsazo.myConnect.comPortCB.Text, zalsaZo._Zalsazo.myConnect.PasswordTxt.Text, true);
                 // Attached after Connect because Connect creates a new port object.
                 _serialPort.DataReceived += sp_DataReceived;
+                WatchData();
                 var commands = new List<string>();
                 var arg = e.Argument;
                 // The command list is expected as the Value of a KeyValuePair argument; any other
@@ -221,6 +244,7 @@ namespace zalsaZo.WiredConnection
                 // Removed first, so repeated sends on the same port keep one handler.
                 _serialPort.DataReceived -= sp_DataReceived;
                 _serialPort.DataReceived += sp_DataReceived;
+                WatchData();
                 string fullCommand;
                 // Without endOfLine the text is sent as typed, with each "$0D$0A" turned into CR
                 // LF.
