@@ -7,4 +7,4 @@ dotnet build "$R/zalsaZo.sln" -v q -nologo >/dev/null
 "$R/stubs/SerialDevice/start.sh"
 trap '"$R/stubs/SerialDevice/start.sh" stop' EXIT
 cd "$R/src/zalsaZo/bin/Debug/net48"
-LD_PRELOAD="$R/stubs/SerialDevice/ptyshim.so" MONO_IOMAP=all WINDIR="$R/stubs/Desktop" mono zalsaZo.exe "$@"
+PATH="$R/stubs/Desktop:$PATH" LD_PRELOAD="$R/stubs/SerialDevice/ptyshim.so" MONO_IOMAP=all WINDIR="$R/stubs/Desktop" mono zalsaZo.exe "$@"

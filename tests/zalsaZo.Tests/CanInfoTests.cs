@@ -191,30 +191,25 @@ namespace zalsaZo.Tests
         [Fact]
         public void Job62_LinksOpenTheShownAddresses()
         {
-            // Mono 6.8 never runs xdg-open (its shell execute gives up once it found it), but it
-            // first looks the address up as a program on PATH: a recorder named like the address
-            // stands in for the browser and the mail client.
-            string dir = Path.Combine(Path.GetTempPath(), "links" + Guid.NewGuid().ToString("N")), opened = Path.Combine(dir, "opened.txt");
-            string oldPath = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", dir + ":" + oldPath);
+            // stubs/Desktop on PATH stands in for the browser and the mail client.
+            string opened = Path.GetTempFileName(), oldPath = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", Repo("stubs/Desktop") + ":" + oldPath);
+            Environment.SetEnvironmentVariable("ZALSAZO_OPENED", opened);
             try
             {
                 foreach (var name in new[] { "webSiteLink", "mailLink" })
                 {
                     var link = F<LinkLabel>(name);
-                    string text = Ui.Get(() => link.Text), target = (name == "mailLink" ? "mailto:" : "") + text;
-                    string recorder = Path.Combine(dir, target);
-                    Directory.CreateDirectory(Path.GetDirectoryName(recorder));
-                    File.WriteAllText(recorder, "#!/bin/sh\necho \"$0\" >> " + opened + "\n");
-                    Process.Start("chmod", "+x \"" + recorder + "\"").WaitForExit();
+                    string target = (name == "mailLink" ? "mailto:" : "") + Ui.Get(() => link.Text);
                     Ui.Call(name == "mailLink" ? "linkLabel1_LinkClicked_1" : "linkLabel1_LinkClicked", link, Ui.Get(() => new LinkLabelLinkClickedEventArgs(link.Links[0])));
-                    Ui.WaitFor(() => File.Exists(opened) && File.ReadAllText(opened).Contains(dir + "/" + target + "\n"));
+                    Ui.WaitFor(() => File.ReadAllText(opened).Contains(target + "\n"));
                 }
             }
             finally
             {
                 Environment.SetEnvironmentVariable("PATH", oldPath);
-                Directory.Delete(dir, true);
+                Environment.SetEnvironmentVariable("ZALSAZO_OPENED", null);
+                File.Delete(opened);
             }
         }
 
