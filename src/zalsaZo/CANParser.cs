@@ -27,7 +27,7 @@ namespace zalsaZo
         /// </summary>
         public XDocument parseTabPage(TabPage canTab)
         {
-            Func<string, Control> find = control => canTab.Controls.Find(control, true)[0];
+            Func<string, Control> find = control => zalsaZo.FindControl(canTab, control);
             string brand = find("CarBrand").Text;
             string model = find("CarModel").Text;
             string speed = Math.Max(0, ((ComboBox)find("CANSpeedCmb")).SelectedIndex).ToString();

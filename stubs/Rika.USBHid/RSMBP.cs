@@ -66,8 +66,6 @@ namespace Rika.USBHid
 
         // State of the stand-in tracker, for tests.
         public bool Connected { get; private set; }
-        public bool KeepingConnection { get { lock (gate) return keepTimer != null; } }
-        public int Received { get { return received; } }
         public int Sent { get { return sent; } }
         /// <summary>Parameters as kept by the last saveConfiguration.</summary>
         public IDictionary<int, string> SavedParameters { get { lock (gate) return new Dictionary<int, string>(saved); } }

@@ -130,12 +130,6 @@ namespace System.Management
             timer = new System.Threading.Timer(Poll, null, period, period);
         }
 
-        public void Stop()
-        {
-            timer?.Dispose();
-            timer = null;
-        }
-
         void Poll(object state)
         {
             var now = ManagementBaseObject.UsbDevices().ToDictionary(d => d.DeviceID);
