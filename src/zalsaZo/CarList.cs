@@ -19,6 +19,9 @@ namespace zalsaZo
             carTree.BeginUpdate();
             foreach (object brand in CAN.getBrands())
             {
+                // The blank brand " " is "no car", not a vehicle.
+                if (brand.ToString() == " ")
+                    continue;
                 TreeNode node = carTree.Nodes.Add(brand.ToString());
                 foreach (object model in CAN.getModels(brand.ToString()))
                     node.Nodes.Add(model.ToString());

@@ -405,7 +405,10 @@ namespace zalsaZo
                                                     // as "CAN12Value" are the channel. The raw value is
                                                     // also copied into the matching CAN<n>IDTxt.
                                                     string canIndex = val.Key.Substring(3, val.Key.IndexOf("Value") - 3);
-                                                    ((System.Windows.Forms.ComboBox)CANTab.Controls[val.Key]).SelectedItem = CAN.getParameterName((CarBrand.SelectedItem == null) ? string.Empty : CarBrand.SelectedItem.ToString(), (CarModel.SelectedItem == null) ? string.Empty : CarModel.SelectedItem.ToString(), val.Value);
+                                                    // A code the car does not have ("notfound") keeps the slot's choice.
+                                                    string parameterName = CAN.getParameterName((CarBrand.SelectedItem == null) ? string.Empty : CarBrand.SelectedItem.ToString(), (CarModel.SelectedItem == null) ? string.Empty : CarModel.SelectedItem.ToString(), val.Value);
+                                                    if (parameterName != "notfound")
+                                                        ((System.Windows.Forms.ComboBox)CANTab.Controls[val.Key]).SelectedItem = parameterName;
                                                     CANTab.Controls["CAN" + canIndex + "IDTxt"].Text = val.Value;
                                                 }
                                                 else

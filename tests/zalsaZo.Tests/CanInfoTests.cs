@@ -62,6 +62,17 @@ namespace zalsaZo.Tests
             Ui.Run(() => F<ComboBox>("CarBrand").SelectedItem = "Bolt");
             Assert.Equal(new[] { "City 1.4" }, Items("CarModel"));
             Assert.Equal(new[] { "Manual", "Manual_Enc" }, Items("CAN0Value"));
+
+            // A configuration file without CarID leaves the blank brand (index 0) and no model, and
+            // its own CAN type and speed; saved, it names car 0.
+            Pick("Acme", "Truck 12");
+            string cfg = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".zalsazo");
+            File.WriteAllText(cfg, "<DeviceConfiguration><DeviceName>Min 1</DeviceName><CANEnable>1</CANEnable><CANSpeed>6</CANSpeed></DeviceConfiguration>");
+            Ui.Call("LoadFile", cfg);
+            File.Delete(cfg);
+            Assert.Equal("[ ] [] 1 6", Ui.Get(() => "[" + F<ComboBox>("CarBrand").Text + "] [" + F<ComboBox>("CarModel").Text + "] "
+                + F<ComboBox>("CANOnOffCmb").SelectedIndex + " " + F<ComboBox>("CANSpeedCmb").SelectedIndex));
+            Assert.Contains(".set CAN_CFG 0x1,250,0,0", Ui.Get(() => Ui.Form.GetDataToSave()));
         }
 
         [Fact]
@@ -147,7 +158,7 @@ namespace zalsaZo.Tests
                 .Select(n => n.Text + ": " + string.Join(", ", n.Nodes.Cast<TreeNode>().Select(m => m.Text))).ToArray());
             Ui.Click("listOfSupportedVehiclesBtn_Click");
             d.Wait();
-            Assert.Equal(new[] { "Acme: Truck 12, Van 2.0", "Bolt: City 1.4" }, tree);
+            Assert.Equal(new[] { "Acme: Truck 12, Van 2.0", "Bolt: City 1.4" }, tree); // no node for the blank car
         }
 
         [Fact]

@@ -159,6 +159,11 @@ namespace zalsaZo.Tests
         public void UploadSendsThePreviewedLinesWithTheBandsAndReadFillsTheFormBack()
         {
             Login(Port);
+            // The stand-in's listing holds CAN_CFG=0x41,250,0,1: no car (id 0), CAN type, mode,
+            // speed and ignition still come from it.
+            Read();
+            Assert.Equal("1 1 250 True [ ]", Ui.Get(() => Ui.Field<ComboBox>("CANOnOffCmb").SelectedIndex + " " + Ui.Field<ComboBox>("CANModeCmb").SelectedIndex
+                + " " + Text("CANSpeedCmb") + " " + Ui.Field<CheckBox>("ignModeChb").Checked + " [" + Text("CarBrand") + "]"));
             Ui.Click("bandSettings_btn_Click");
             Ui.Run(() =>
             {
@@ -173,6 +178,13 @@ namespace zalsaZo.Tests
                 foreach (var v in values)
                     Ui.Field<Control>(v.Key).Text = v.Value;
                 Ui.Field<ComboBox>("IgnitionSourceCmb").SelectedIndex = 1;
+                // A car of the database, its mode and one CAN slot with one of its parameters.
+                Ui.Field<ComboBox>("CarBrand").SelectedItem = "Acme";
+                Ui.Field<ComboBox>("CarModel").SelectedItem = "Truck 12";
+                Ui.Field<ComboBox>("CANModeCmb").SelectedIndex = 1;
+                Ui.Field<CheckBox>("CAN0OnOff").Checked = true;
+                Ui.Field<ComboBox>("CAN0Value").SelectedItem = "Fuel level";
+                Ui.Field<Control>("CAN0Txt").Text = "21";
             });
             string preview = null;
             Func<string, System.Threading.Tasks.Task> answer = button => Ui.Answer(f =>
@@ -195,6 +207,8 @@ namespace zalsaZo.Tests
             Assert.Equal("Truck 99", Config("DEV_NAME"));
             Assert.Equal("2,3", Config("IGNITION_CFG"));
             Assert.Equal("3", Config("GSM_CFG").Split(',')[4]);
+            Assert.Equal("0x43,500,102,0", Config("CAN_CFG"));
+            Assert.Equal("21,K31,0,2,0", Config("CAN_ID0"));
 
             // Reading clears the form first; the values come back from the device, the limit
             // phone too under the name it was written with.
@@ -202,7 +216,18 @@ namespace zalsaZo.Tests
             Assert.Equal(new[] { "Truck 99", "+37120000000", "internet", "tracking.example.net", "5000", "3", "2.73.30" },
                 new[] { "DeviceNameTxt", "LimitTelTxt", "APNTxt", "HostTxt", "PortTxt", "IgnitionInputNoTxt", "VersionTxt" }.Select(Text));
             Assert.Equal(1, Ui.Get(() => Ui.Field<ComboBox>("IgnitionSourceCmb").SelectedIndex));
+            Assert.Equal(new[] { "Acme", "Truck 12", "3", "Fuel level", "21", "K31", "2" },
+                new[] { "CarBrand", "CarModel", "CANOnOffCmb", "CAN0Value", "CAN0Txt", "CAN0Enc", "CAN0ANTxt" }.Select(c => c == "CANOnOffCmb" ? Ui.Get(() => Ui.Field<ComboBox>(c).SelectedIndex.ToString()) : Text(c)));
             Assert.Equal(new[] { "gsm_1800_chb", "gsm_900_chb" }, BandService.GsmKeys);
+
+            // Uploaded again after the read, the CAN lines are the same.
+            view = answer("uploadBtn");
+            Ui.Click("SaveToDeviceButton_Click");
+            view.Wait();
+            Ui.WaitFor(() => !Ui.Field<BackgroundWorker>("progressWorker").IsBusy, 60000);
+            var can = Received().Where(l => l.StartsWith(".set CAN_")).ToList();
+            Assert.Equal(34, can.Count);
+            Assert.Equal(can.Take(17), can.Skip(17));
             BandService.GsmKeys = new List<string> { "gsm_any_chb" };
         }
 

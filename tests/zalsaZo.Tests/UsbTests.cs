@@ -194,10 +194,6 @@ namespace zalsaZo.Tests
             var fields = Configuration();
             Ui.Run(() =>
             {
-                // An earlier serial read may have left a slot with no parameter chosen (Mono clears
-                // the choice when the read selects an item the list does not hold).
-                for (int n = 0; n < 16; n++)
-                    SetState(C("CAN" + n + "Value"), "0");
                 foreach (var f in fields)
                     SetState(C(f.Key), f.Value);
                 SetState(C("PINCmb"), "3");
