@@ -48,5 +48,13 @@ namespace zalsaZo
         {
             return zalsaZo.BuildParameterValue(this, input);
         }
+
+        /// <summary>
+        /// Same, starting from two inputs joined by a comma, e.g. the ignition source and input number.
+        /// </summary>
+        public string GetValue(string input, string input2)
+        {
+            return GetValue(input + "," + input2);
+        }
     }
 }

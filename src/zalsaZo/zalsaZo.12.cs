@@ -572,9 +572,9 @@ namespace zalsaZo
             this.SoftwareVersionTxt.Text = Assembly.GetEntryAssembly().GetName().Version.Major.ToString() + "." + Assembly.GetEntryAssembly().GetName().Version.Minor.ToString();
             this.AddToolTipToControls(this);
             this.webSiteLink.Links.Remove(this.webSiteLink.Links[0]);
-            this.webSiteLink.Links.Add(0, this.webSiteLink.Text.Length, this.webSiteLink.Text);
+            this.webSiteLink.Links.Add(0, this.webSiteLink.Text.Length, "http://" + fbrand.getText("www.configurator-home.example"));
             this.mailLink.Links.Remove(this.mailLink.Links[0]);
-            this.mailLink.Links.Add(0, this.mailLink.Text.Length, "mailto:" + this.mailLink.Text);
+            this.mailLink.Links.Add(0, this.mailLink.Text.Length, "mailto:" + fbrand.getText("info@configurator-home.example"));
             this.RunWatcher();
             this.CheckUpdates();
         }

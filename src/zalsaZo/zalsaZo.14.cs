@@ -227,9 +227,8 @@ namespace zalsaZo
                         ms.Read(hexIndicator, 0, 2);
                         ms.Read(hexIndicator, 0, 16);
                         int row = geoTableModel.Rows.Add(new Row());
-                        // The name is always exactly 16 bytes, so any padding bytes stay in the
-                        // cell text.
-                        geoTableModel.Rows[row].Cells.Add(new Cell(Encoding.ASCII.GetString(hexIndicator, 0, 16)));
+                        // The name is always exactly 16 bytes; it ends at its zero padding.
+                        geoTableModel.Rows[row].Cells.Add(new Cell(Encoding.ASCII.GetString(hexIndicator, 0, 16).TrimEnd('\0')));
                         geoTableModel.Rows[row].Cells.Add(new Cell("", new Bitmap(100, 100)));
                         string wspolrz = String.Empty;
                         ms.Read(hexIndicator, 0, 2);

@@ -254,6 +254,81 @@ namespace zalsaZo
                                     // returns "8080", the written value is "0808".
                                     value = new string(parameter.GetValue(PortTxt.Text).ToCharArray().Reverse().ToArray());
                                 }
+                                else if (parameter.Number == 3) //DNS 1
+                                {
+                                    if (DNS1Txt.Text == string.Empty)
+                                    {
+                                        value = parameter.GetValue("0.0.0.0");
+                                    }
+                                    else
+                                    {
+                                        value = parameter.GetValue(DNS1Txt.Text);
+                                    }
+                                }
+                                else if (parameter.Number == 4) // DNS2
+                                {
+                                    if (DNS2Txt.Text == string.Empty)
+                                    {
+                                        value = parameter.GetValue("0.0.0.0");
+                                    }
+                                    else
+                                    {
+                                        value = parameter.GetValue(DNS2Txt.Text);
+                                    }
+                                }
+                                else if (parameter.Number == 85)
+                                {
+                                    // Only the input source (index 1) passes the source text and
+                                    // input number. The voltage (0) and battery (2) sources use
+                                    // the parameter's default.
+                                    if (IgnitionSourceCmb.SelectedIndex != 1)
+                                    {
+                                        value = parameter.GetValue();
+                                    }
+                                    else
+                                    {
+                                        value = parameter.GetValue(IgnitionSourceCmb.Text, IgnitionInputNoTxt.Text);
+                                    }
+                                }
+                                else if (parameter.Number == 87)
+                                {
+                                    // Parameters 87 and 88 carry the off and on thresholds. For
+                                    // the input source both take the input number instead of a
+                                    // voltage.
+                                    if (IgnitionSourceCmb.SelectedIndex != 1)
+                                    {
+                                        if (IgnitionSourceCmb.SelectedIndex == 0)
+                                        {
+                                            value = parameter.GetValue(IgnitionOffVoltageTxt.Text);
+                                        }
+                                        else
+                                        {
+                                            value = parameter.GetValue(BatteryOffVoltageTxt.Text);
+                                        }
+                                    }
+                                    else
+                                    {
+                                        value = parameter.GetValue(IgnitionInputNoTxt.Text);
+                                    }
+                                }
+                                else if (parameter.Number == 88)
+                                {
+                                    if (IgnitionSourceCmb.SelectedIndex != 1)
+                                    {
+                                        if (IgnitionSourceCmb.SelectedIndex == 0)
+                                        {
+                                            value = parameter.GetValue(IgnitionOnVoltageTxt.Text);
+                                        }
+                                        else
+                                        {
+                                            value = parameter.GetValue(BatteryOnVoltageTxt.Text);
+                                        }
+                                    }
+                                    else
+                                    {
+                                        value = parameter.GetValue(IgnitionInputNoTxt.Text);
+                                    }
+                                }
                                 else
                                 {
                                     value = parameter.GetValue();

@@ -4,7 +4,8 @@
 // device addresses; src/zalsaZo/zalsaZo.15.cs: PIN, calibration, outputs, sleep, restart;
 // src/zalsaZo/zalsaZo.2.cs: window messages and events). This one is a plain in-memory adapter
 // and tracker. Its identity comes from the environment: RSMBP_ADDRESS (hex, default 0001),
-// RSMBP_ID (1), RSMBP_PASSWORD (1234), RSMBP_VERSION (2.73.30), RSMBP_ACC (1 = accelerometer).
+// RSMBP_ID (1), RSMBP_PASSWORD (1234), RSMBP_VERSION (2.73.30), RSMBP_ACC (1 = accelerometer),
+// RSMBP_MQTT (the answer to parameter 209: YES = MQTT tracker; unset, NO).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -127,12 +128,14 @@ namespace Rika.USBHid
             return true;
         }
 
-        /// <summary>Returns the value stored for the number, or null (no answer) when nothing was stored.</summary>
+        /// <summary>Returns the value stored for the number, or null (no answer) when nothing was stored; 209 (MQTT) comes from RSMBP_MQTT.</summary>
         public string readParameter(int number)
         {
             string value;
             lock (gate)
                 parameters.TryGetValue(number, out value);
+            if (number == 209)
+                value = Env("RSMBP_MQTT", "NO");
             Exchange(value != null);
             return value;
         }

@@ -63,8 +63,6 @@ class Tracker:
             return self.listing() if ok else "Wrong PASSWORD\r\n"
         if line.startswith(".set "):
             key, _, value = line[5:].partition(" ")
-            # A key already listed under another case (Limit_TEL / LIMIT_TEL) keeps its name.
-            key = next((k for k in st["config"] if k.upper() == key.upper()), key)
             self.pending[key] = value
             return ""
         if cmd == "s":

@@ -200,7 +200,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job62_LinksOpenTheShownAddresses()
+        public void Job62_LinksOpenTheHomeAddresses()
         {
             // stubs/Desktop on PATH stands in for the browser and the mail client.
             string opened = Path.GetTempFileName(), oldPath = Environment.GetEnvironmentVariable("PATH");
@@ -211,7 +211,8 @@ namespace zalsaZo.Tests
                 foreach (var name in new[] { "webSiteLink", "mailLink" })
                 {
                     var link = F<LinkLabel>(name);
-                    string target = (name == "mailLink" ? "mailto:" : "") + Ui.Get(() => link.Text);
+                    // The links show the support addresses but open the home ones.
+                    string target = name == "mailLink" ? "mailto:info@configurator-home.example" : "http://www.configurator-home.example";
                     Ui.Call(name == "mailLink" ? "linkLabel1_LinkClicked_1" : "linkLabel1_LinkClicked", link, Ui.Get(() => new LinkLabelLinkClickedEventArgs(link.Links[0])));
                     Ui.WaitFor(() => File.ReadAllText(opened).Contains(target + "\n"));
                 }

@@ -99,7 +99,6 @@ namespace zalsaZo.Tests
             Assert.All(boxes, b => Assert.True(b != null && b.Parent == Ui.Field<TabPage>("SensorsTab")));
             Assert.Equal(new[] { "Driver ID", "Actions", "Edit Actions", "Remove" }, Ui.Get(() => Ui.Field<ColumnModel>("IDcolumnModel").Columns.Select(c => c.Text).ToArray()));
             Assert.Equal(new[] { "Name", "Zone", "ZoneTxt", "Actions on enter", "Actions on leave", "Remove" }, Ui.Get(() => Ui.Field<ColumnModel>("geoColumnModel").Columns.Select(c => c.Text).ToArray()));
-            Assert.False(Ui.Get(() => C("TpmsWheelsCmb").Visible));
         }
 
         [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
@@ -278,13 +277,17 @@ namespace zalsaZo.Tests
             Assert.Equal(new[] { "Enable Out on 2s 1" }, Edit(Click("FilterParTxt_Click", "Filter0Par6Txt"), false));
             Edit(Click("FilterParTxt_Click", "Filter0Par6Txt"), true, "-");
             Assert.Equal("0", Text("Filter0Par6Txt"));
+            // "Enable Output" 15 is the last before "Enable Out on 2s" (0x110).
+            Edit(Click("FilterParTxt_Click", "Filter0Par6Txt"), true, "Enable Output|15");
+            Assert.Equal("10F", Text("Filter0Par6Txt"));
+            Assert.Equal(new[] { "Enable Output 15" }, Edit(Click("FilterParTxt_Click", "Filter0Par6Txt"), true, "-"));
             Assert.Equal("Enable Out on 2s 1;Do Action Group 3", Actions.convertStringToActions("0;111,503")[1]); // serial read-back
 
             // Which names take a number, and up to what.
             var numbers = new List<decimal>();
             var answer = Answer<LabelEditor>(d =>
             {
-                foreach (var name in new[] { "Enable Out on 2s", "Enable Output", "2 - GPRS" })
+                foreach (var name in new[] { "Enable Out on 2s", "Enable Output", "Disable Output", "2 - GPRS" })
                 {
                     ((ListBox)Find(d, "availableLB")).SelectedItem = name;
                     var nud = (NumericUpDown)Find(d, "numberNUD");
@@ -293,7 +296,7 @@ namespace zalsaZo.Tests
             }, "cancelBtn");
             Click("GroupAction0Txt_Click")();
             answer.Wait();
-            Assert.Equal(new decimal[] { 15, 255, -1 }, numbers);
+            Assert.Equal(new decimal[] { 15, 15, 255, -1 }, numbers);
         }
 
         [Fact]

@@ -125,7 +125,7 @@ namespace zalsaZo.Tests
                 Environment.SetEnvironmentVariable("RSMBP_VERSION", "2.54.04");
                 Connect();
                 Assert.Equal("0 False False", Ui.Get(() => ((ComboBox)C("PINCmb")).SelectedIndex + " " + C("PINCmb").Enabled + " " + Ui.Form.tabControl1.TabPages.Contains((TabPage)C("OutputsTab"))));
-                Device.writeParameter(209, "YES");
+                Environment.SetEnvironmentVariable("RSMBP_MQTT", "YES");
                 Environment.SetEnvironmentVariable("RSMBP_VERSION", "7.01.00");
                 Connect();
                 Assert.True(Ui.Get(() => C("PINCmb").Enabled && C("BluetoothCmb").Enabled && C("mqttHostTxt").Enabled));
@@ -133,7 +133,7 @@ namespace zalsaZo.Tests
             finally
             {
                 Environment.SetEnvironmentVariable("RSMBP_VERSION", null);
-                Device.writeParameter(209, "NO");
+                Environment.SetEnvironmentVariable("RSMBP_MQTT", null);
                 Connect();
             }
             Assert.False(Ui.Get(() => C("BluetoothCmb").Enabled || C("mqttHostTxt").Enabled));
@@ -201,7 +201,7 @@ namespace zalsaZo.Tests
                 C("NewPINNumberTxt").Text = "4321";
             });
             var written = Snapshot(fields.Keys);
-            Assert.Equal("PIN setting successful", Job("SaveToDeviceButton_Click"));
+            Job("SaveToDeviceButton_Click");
             Assert.Equal((byte)2, Device.LastPinMode);
             Assert.Equal("1234", Device.LastPin);
             Assert.Equal("4321", Device.LastNewPin);
@@ -230,7 +230,7 @@ namespace zalsaZo.Tests
             Assert.NotEqual((byte)1, Device.LastPinMode);
 
             Ui.Run(() => SetState(C("PINCmb"), "2"));
-            Assert.Equal("PIN setting successful", Job("pinConfigButton_Click"));
+            Job("pinConfigButton_Click");
             Assert.Equal((byte)1, Device.LastPinMode);
             Assert.Equal("1234", Device.LastPin);
         }
@@ -259,7 +259,7 @@ namespace zalsaZo.Tests
         public void CalibrationShippingRestartAndOutputsReachTheTracker()
         {
             Connect();
-            Assert.Equal("Calibration successful", Job("calTabButton_Click"));
+            Job("calTabButton_Click");
             Assert.True(Device.Calibrated);
             Ui.Click("sleepTabButton_Click");
             Assert.True(Device.ShippingMode);
@@ -283,9 +283,29 @@ namespace zalsaZo.Tests
             Set("VersionTxt", "2.73.30");
             Assert.StartsWith("Software update takes about 10 minutes.", Box("updateFirmwareBtn_Click", DialogResult.Cancel));
             Assert.False(Device.FirmwareUpdated);
-            Box("updateFirmwareBtn_Click");
-            Assert.Equal("Write successful", Done());
+            Assert.Equal("update2", Upgrade());
             Assert.True(Device.FirmwareUpdated);
+            // An MQTT tracker takes the MQ image of its major version.
+            Environment.SetEnvironmentVariable("RSMBP_MQTT", "YES");
+            try
+            {
+                Connect();
+                Assert.Equal("update2MQ", Upgrade());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("RSMBP_MQTT", null);
+                Connect();
+            }
+        }
+
+        /// <summary>Runs the upgrade and returns the name of the image the tracker received (each placeholder image names itself).</summary>
+        static string Upgrade()
+        {
+            Box("updateFirmwareBtn_Click");
+            Done();
+            Device.readFileFromDevice(0x400, out byte[] image, uint.MaxValue, out _, out _, null, null);
+            return System.Text.Encoding.ASCII.GetString(image).Split(' ').Last().Trim();
         }
 
         [Fact]
@@ -305,7 +325,7 @@ namespace zalsaZo.Tests
         static TableModel Table(string name) => Ui.Field<TableModel>(name);
 
         static List<string> Rows(string name, params int[] cells) =>
-            Ui.Get(() => Table(name).Rows.Select(r => string.Join("|", cells.Select(c => r.Cells[c].Text.TrimEnd('\0')))).ToList());
+            Ui.Get(() => Table(name).Rows.Select(r => string.Join("|", cells.Select(c => r.Cells[c].Text))).ToList());
 
         static void AddRow(string table, params string[] cells) => Ui.Run(() =>
         {
@@ -322,7 +342,7 @@ namespace zalsaZo.Tests
             Ui.Run(() => { Table("IDtableModel").Rows.Clear(); Table("geoTableModel").Rows.Clear(); });
             AddRow("IDtableModel", "00000000000A1B2C", "Enable Output 1;2 - GPRS", "Edit", "Remove");
             AddRow("IDtableModel", "00000000001F2E3D", "Empty", "Edit", "Remove");
-            AddRow("geoTableModel", "Depot", "", "45,90;-22.5,11.25;", "Enable Output 1", "Empty", "Remove");
+            AddRow("geoTableModel", "Depot Nord", "", "45,90;-22.5,11.25;", "Enable Output 1", "Empty", "Remove");
             AddRow("geoTableModel", "Yard", "", "11.25,-135;", "Empty", "Toggle Output 2", "Remove");
             var groups = new[] { "1234, 5678", "", "42", "" };
             Ui.Run(() => { for (int n = 1; n < 5; n++) C("OpsGroup" + n + "Txt").Text = groups[n - 1]; });

@@ -5,8 +5,8 @@ namespace zalsaZo
     /// <summary>
     /// Picks actions from the names of Actions.ActionsList, e.g. "Enable Output 3;2 - GPRS", with
     /// "Empty" for none. Names whose code has room for a number (outputs, filters, action groups)
-    /// take one: 0 to 15 for "Enable Out on 2s", whose code already uses the upper half of the
-    /// byte, 0 to 255 for the others.
+    /// take one: 0 to 15 for "Enable Output" (0x100) and "Enable Out on 2s" (0x110), which share
+    /// one byte, 0 to 255 for the others.
     /// </summary>
     public partial class EditActions : LabelEditor
     {
@@ -30,7 +30,7 @@ namespace zalsaZo
             ushort code = Actions.ActionsList[name];
             if ((code & 0xFF0) == 0)
                 return -1;
-            return (code & 0x0F0) != 0 ? 15 : 255;
+            return (code & 0xF00) == 0x100 ? 15 : 255;
         }
 
         protected override string Encode(string labels)
