@@ -393,6 +393,13 @@ namespace zalsaZo
                                             this.CarModel.SelectedIndex = 0;
                                             this.CANModeCmb.SelectedIndex = 0;
                                             fields = keyValuePair.Value.Split(',');
+                                            // Brand and model are both looked up from the same
+                                            // field 2. A name not in the list leaves no selection,
+                                            // and a later SelectedItem.ToString() in the channel
+                                            // cases then throws. The car comes first: its
+                                            // defaults must not replace the CAN type and speed read.
+                                            this.CarBrand.SelectedItem = (object)CAN.getBrand(fields[2]);
+                                            this.CarModel.SelectedItem = (object)CAN.getModel(fields[2]);
 
                                             // Field 0 may be hex with a "0x" prefix or decimal. A
                                             // field shorter than two characters makes Substring
@@ -424,12 +431,6 @@ namespace zalsaZo
                                             }
                                             this.CANOnOffCmb.SelectedIndex = num1 & 0xF;
                                             this.CANSpeedCmb.Text = fields[1];
-                                            // Brand and model are both looked up from the same
-                                            // field 2. A name not in the list leaves no selection,
-                                            // and a later SelectedItem.ToString() in the channel
-                                            // cases then throws.
-                                            this.CarBrand.SelectedItem = (object)CAN.getBrand(fields[2]);
-                                            this.CarModel.SelectedItem = (object)CAN.getModel(fields[2]);
                                             break;
                                         // CAN channel 0. A first character "K" in field 1 marks a
                                         // predefined parameter code with a short layout: code,

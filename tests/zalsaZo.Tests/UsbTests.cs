@@ -155,7 +155,8 @@ namespace zalsaZo.Tests
 
         /// <summary>
         /// A field for every parameter of the table: texts, combos (index), check boxes, DNS, ignition,
-        /// filters, sensors, CAN 0-7 (Manual), actions, alarms; parameter numbers unique.
+        /// filters, sensors, a car whose own CAN type and speed differ from the ones set, CAN 0-7
+        /// (Manual), actions, alarms; parameter numbers unique.
         /// </summary>
         static Dictionary<string, string> Configuration()
         {
@@ -171,7 +172,7 @@ namespace zalsaZo.Tests
                 "|Filter3Type=1|Filter3Par0Txt=30|Filter3Par13Txt=7|Filter0Type=1|Filter0Par2Txt=5|odometerPar=67|HRSpeedParCmb=1|AGPSParCmb=1|JammingPar=3|GPSRestartPar=4" +
                 "|SleepPar0Txt=600|SleepPar2Cmb=1|SleepPar5Txt=9|TiltTxt=45|TiltPeriodTxt=10|AGFTxt=Ignition Low/High|AGFRadiusTxt=500" +
                 "|PulseCmb=1|PulseTxt=68|PulseThreshTxt=100|PulseHystTxt=5|Gci0Txt=71|Gci1Txt=72|Gci2Txt=73|Gci3Txt=74|GsmModeTxt=75" +
-                "|RSMBPD2TypeCmb=1|D20tb=0x0001|D21tb=20|D25tb=24|D28tb=9|CANOnOffCmb=1|CANSpeedCmb=6" +
+                "|RSMBPD2TypeCmb=1|D20tb=0x0001|D21tb=20|D25tb=24|D28tb=9|CarBrand=1|CarModel=0|CANOnOffCmb=1|CANSpeedCmb=6" +
                 "|GroupAction0Txt=Enable Output 1;2 - GPRS|GroupAction3Txt=Disable Output 2|OpsAction1Txt=Toggle Output 2|OpsAction4Txt=3 - SMS" +
                 "|AlarmAction0Txt=Ignition High;AND;Digital 1 Low|AlarmAction3Txt=Movement").Split('|').ToDictionary(f => f.Split('=')[0], f => f.Split('=')[1]);
             for (int n = 0; n < 8; n++)
