@@ -15,6 +15,8 @@ namespace zalsaZo.Tests
             BandService.GsmKeys = new List<string> { "gsm_900_chb", "gsm_1800_chb" };
             Assert.Equal("3", BandService.GetGsmValue());
             Assert.Equal(new[] { "gsm_1800_chb", "gsm_900_chb" }, BandService.Load(BandService.GsmSettings, "3"));
+            // A bit with no band of its own (0x10) is dropped, not split into other bands.
+            Assert.Equal(new[] { "gsm_1800_chb", "gsm_900_chb" }, BandService.Load(BandService.GsmSettings, "13"));
             // "any" is the sum of all bands and comes back alone; "no change" stays its own entry.
             BandService.LteKeys = new List<string>();
             Assert.Equal("400a0e189f", BandService.GetLteValue());

@@ -106,8 +106,8 @@ namespace zalsaZo.Abstractions
             var hex = Convert.ToInt64(gsmVal, 16);
             var ordered = conf.Where(x=> x.Value <= hex).OrderByDescending(x=> x.Value);
             foreach (var confValue in ordered)
-            {   // must be greater or equal
-                if (hex >= confValue.Value)
+            {   // must contain all of its bits
+                if ((hex & confValue.Value) == confValue.Value && (confValue.Value != 0 || hex == 0))
                 {
                     hex = checked(hex - confValue.Value);
                     output.Add(confValue.Key);
