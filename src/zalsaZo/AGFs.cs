@@ -121,13 +121,13 @@ namespace zalsaZo
                             }
                             else
                             {
-                                // Replaces everything decoded so far rather than appending to it.
-                                agfs[1] = "Disabled;";
+                                // Appends the Disabled label after whatever was decoded so far.
+                                agfs[1] += "Disabled;";
                             }
                         }
                         else
                         {
-                            agfs[1] = "Disabled;";
+                            agfs[1] += "Disabled;";
                         }
                     }
                 }
