@@ -314,6 +314,8 @@ namespace zalsaZo
 
                 // The table is cleared only after the CRC has matched. A failed read keeps the old
                 // list.
+                this.Invoke((MethodInvoker)delegate
+                {
                 IDtableModel.Rows.Clear();
 
                 for (int i = 0; i < readBytesLenght / 25; i++)
@@ -330,6 +332,7 @@ namespace zalsaZo
                         IDtableModel.Rows[index].Cells.Add(new Cell("Remove"));
                     }
                 }
+                });
             }
             return null;
         }
