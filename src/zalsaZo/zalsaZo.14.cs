@@ -210,6 +210,8 @@ namespace zalsaZo
                     ms.Write(data, 0, (int)dataSize);
                     byte[] hexIndicator = new byte[16];
                     ms.Seek(0, SeekOrigin.Begin);
+                    this.Invoke((MethodInvoker)delegate
+                    {
                     geoTableModel.Rows.Clear();
                     // Each record is: marker 0xAAAAAAAA, 2 bytes skipped, a 16-byte ASCII name, a
                     // UInt16 point count, 8 bytes per point, marker 0xBBBBBBBB, then two 16-byte
@@ -287,6 +289,7 @@ namespace zalsaZo
                         geoEdit.addGeofenceBtn_Click(null, null);
                         geoTableModel.Rows[row].Cells[1].Image = geoEdit.ikonka;
                     }
+                    });
                 }
             }
             return null;
@@ -653,7 +656,10 @@ namespace zalsaZo
             device.writeFileToDevice(0x000C0000, CRC.CRC16(buffer), buffer.Length, buffer, worker, e);
 
             // Occupancy is measured against 65535 bytes, so each 6-byte record adds about 0.009 %.
-            label75.Text = "Used: " + calculateOccupancy(buffer.Length, 65535).ToString("0.0") + " %";
+            this.Invoke((MethodInvoker)delegate
+            {
+                label75.Text = "Used: " + calculateOccupancy(buffer.Length, 65535).ToString("0.0") + " %";
+            });
             return null;
         }
 
@@ -710,6 +716,8 @@ namespace zalsaZo
                 else
                 {
                     worker.ReportProgress(100, "OK");
+                    this.Invoke((MethodInvoker)delegate
+                    {
                     for (int n = 1; n < 5; n++)
                     {
                         OpsTab.Controls["OpsGroup" + n + "Txt"].Text = null;
@@ -733,6 +741,7 @@ namespace zalsaZo
                     // Only non-zero records are counted here, so this percentage can be lower than
                     // the one shown after writing.
                     label75.Text = "Used: " + calculateOccupancy(geoCounter * 6, 65535).ToString("0.0") + " %";
+                    });
                 }
             }
             return null;
