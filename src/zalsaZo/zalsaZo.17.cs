@@ -252,13 +252,13 @@ namespace zalsaZo
                                 // low bits and mode shifted up by six bits (mode times 64). For
                                 // example, on/off 1 with mode 2 gives 1 | 128, which is 129 and is
                                 // sent as "0x81". The OR only keeps both intact while on/off stays
-                                // below 64. The speed field sends the item text, not its index, so
-                                // a speed combo with nothing selected throws on Items[-1].
-                                value = ("0x" + Convert.ToString(form.CANOnOffCmb.SelectedIndex | checked(form.CANModeCmb.SelectedIndex * 64), 16).ToUpper()) + "," + form.CANSpeedCmb.Items[form.CANSpeedCmb.SelectedIndex] + "," + CAN.getCarId(form.CarBrand.SelectedItem.ToString(), form.CarModel.SelectedItem.ToString());
+                                // below 64. The speed field sends the item text, not its index, and
+                                // is left empty when no speed is selected.
+                                value = ("0x" + Convert.ToString(form.CANOnOffCmb.SelectedIndex | checked(form.CANModeCmb.SelectedIndex * 64), 16).ToUpper()) + "," + form.CANSpeedCmb.SelectedItem + "," + CAN.getCarId(form.CarBrand.SelectedItem.ToString(), form.CarModel.SelectedItem.ToString());
                             }
                             else
                             {
-                                value = ("0x" + Convert.ToString(form.CANOnOffCmb.SelectedIndex | checked(form.CANModeCmb.SelectedIndex * 64), 16).ToUpper()) + "," + form.CANSpeedCmb.Items[form.CANSpeedCmb.SelectedIndex] + ",0";
+                                value = ("0x" + Convert.ToString(form.CANOnOffCmb.SelectedIndex | checked(form.CANModeCmb.SelectedIndex * 64), 16).ToUpper()) + "," + form.CANSpeedCmb.SelectedItem + ",0";
                             }
                         }));
                         return;

@@ -881,9 +881,9 @@ namespace zalsaZo
                     // A brand or model item that is exactly one space counts as no selection, just
                     // like null. In that case, the car ID field is written as 0.
                     if (CarBrand.SelectedItem != null && CarModel.SelectedItem != null && CarBrand.SelectedItem.ToString() != " " && CarModel.SelectedItem.ToString() != " ")
-                        tw.WriteLine(".set CAN_CFG 0x" + Convert.ToString(CANOnOffCmb.SelectedIndex | (CANModeCmb.SelectedIndex * (int)Math.Pow(2, 6)), 16).ToUpper() + "," + CANSpeedCmb.Items[CANSpeedCmb.SelectedIndex]?.ToString() + "," + CAN.getCarId(CarBrand.SelectedItem.ToString(), CarModel.SelectedItem.ToString()) + "," + (ignModeChb.Checked ? "1" : "0"));
+                        tw.WriteLine(".set CAN_CFG 0x" + Convert.ToString(CANOnOffCmb.SelectedIndex | (CANModeCmb.SelectedIndex * (int)Math.Pow(2, 6)), 16).ToUpper() + "," + CANSpeedCmb.SelectedItem?.ToString() + "," + CAN.getCarId(CarBrand.SelectedItem.ToString(), CarModel.SelectedItem.ToString()) + "," + (ignModeChb.Checked ? "1" : "0"));
                     else
-                        tw.WriteLine(".set CAN_CFG 0x" + Convert.ToString(CANOnOffCmb.SelectedIndex | (CANModeCmb.SelectedIndex * (int)Math.Pow(2, 6)), 16).ToUpper() + "," + CANSpeedCmb.Items[CANSpeedCmb.SelectedIndex]?.ToString() + "," + 0 + "," + (ignModeChb.Checked ? "1" : "0"));
+                        tw.WriteLine(".set CAN_CFG 0x" + Convert.ToString(CANOnOffCmb.SelectedIndex | (CANModeCmb.SelectedIndex * (int)Math.Pow(2, 6)), 16).ToUpper() + "," + CANSpeedCmb.SelectedItem?.ToString() + "," + 0 + "," + (ignModeChb.Checked ? "1" : "0"));
                     for (i = 0; i < 8; i++)
                     {
                         // Each of the eight CAN value combos must have a selected item, because

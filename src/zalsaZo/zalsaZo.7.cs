@@ -250,11 +250,11 @@ namespace zalsaZo
                     // sits in the low bits and the mode index is multiplied by 64, moving it to
                     // bit 6 and up. For example, on/off 1 with mode 2 gives 1 | 128 = 129, written
                     // as "0x81". An on/off index of 64 or more would overlap the mode bits.
-                    configNameValueList.Add(".set CAN_CFG " + "0x" + Convert.ToString((CANOnOffCmb.SelectedIndex | (CANModeCmb.SelectedIndex * 64)), 16).ToUpper() + "," + CANSpeedCmb.Items[CANSpeedCmb.SelectedIndex] + "," + CAN.getCarId(CarBrand.SelectedItem.ToString(), CarModel.SelectedItem.ToString()) + "," + (ignModeChb.Checked ? 1 : 0));
+                    configNameValueList.Add(".set CAN_CFG " + "0x" + Convert.ToString((CANOnOffCmb.SelectedIndex | (CANModeCmb.SelectedIndex * 64)), 16).ToUpper() + "," + CANSpeedCmb.SelectedItem + "," + CAN.getCarId(CarBrand.SelectedItem.ToString(), CarModel.SelectedItem.ToString()) + "," + (ignModeChb.Checked ? 1 : 0));
                 }
                 else
                 {
-                    configNameValueList.Add(".set CAN_CFG " + "0x" + Convert.ToString((CANOnOffCmb.SelectedIndex | (CANModeCmb.SelectedIndex * 64)), 16).ToUpper() + "," + CANSpeedCmb.Items[CANSpeedCmb.SelectedIndex] + "," + 0 + "," + (ignModeChb.Checked ? 1 : 0));
+                    configNameValueList.Add(".set CAN_CFG " + "0x" + Convert.ToString((CANOnOffCmb.SelectedIndex | (CANModeCmb.SelectedIndex * 64)), 16).ToUpper() + "," + CANSpeedCmb.SelectedItem + "," + 0 + "," + (ignModeChb.Checked ? 1 : 0));
                 }
 
                 configNameValueList.Add(".set CAN2_CFG " + "0x" + Convert.ToString((CAN2OnOffCmb.SelectedIndex | (CAN2ModeCmb.SelectedIndex * 64)), 16).ToUpper() + "," + CAN2SpeedCmb.Items[CAN2SpeedCmb.SelectedIndex]);
