@@ -57,7 +57,7 @@ namespace zalsaZo
                         // This assumes a layout like "2.54.05": major at 0, minor at 2–3, patch at
                         // 5–6. Devices below 2.54.05 get the PIN option forced to index 0 and
                         // locked.
-                        if (Convert.ToInt32(VersionTxt.Text.Substring(0, 1)) == 2)
+                        if (!VersionTxt.Text.StartsWith("V") && Convert.ToInt32(VersionTxt.Text.Substring(0, 1)) == 2)
                         {
                             if ((Convert.ToInt32(VersionTxt.Text.Substring(2, 2)) < 54) ||
                                 ((Convert.ToInt32(VersionTxt.Text.Substring(2, 2)) == 54) && (Convert.ToInt32(VersionTxt.Text.Substring(5, 2)) < 5)))
@@ -68,7 +68,7 @@ namespace zalsaZo
                         }
 
                         // Only major versions 6 and 7 offer the Bluetooth setting.
-                        if ((Convert.ToInt32(VersionTxt.Text.Substring(0, 1)) == 6) || (Convert.ToInt32(VersionTxt.Text.Substring(0, 1)) == 7))
+                        if (!VersionTxt.Text.StartsWith("V") && ((Convert.ToInt32(VersionTxt.Text.Substring(0, 1)) == 6) || (Convert.ToInt32(VersionTxt.Text.Substring(0, 1)) == 7)))
                         {
                             label182.Enabled = BluetoothCmb.Enabled = true;
                         }
@@ -325,7 +325,7 @@ namespace zalsaZo
             PINCmb_SelectedIndexChanged(null, null);
             // Calibration is enabled only when an accelerometer is present and the major version
             // is 2 or 3.
-            if (device.AccPresent && ((Convert.ToInt32(device.deviceVersion.Substring(0, 1)) == 2) || (Convert.ToInt32(device.deviceVersion.Substring(0, 1)) == 3)))
+            if (device.AccPresent && !device.deviceVersion.StartsWith("V") && ((Convert.ToInt32(device.deviceVersion.Substring(0, 1)) == 2) || (Convert.ToInt32(device.deviceVersion.Substring(0, 1)) == 3)))
                 calTabButton.Enabled = true;
             else
                 calTabButton.Enabled = false;
@@ -344,12 +344,13 @@ namespace zalsaZo
            Dictionary<string, string> resDict = new Dictionary<string, string>();
            string startSubs=string.Empty;
            // WiredConf is read on the UI thread through Invoke. The line is taken from the first
-           // occurrence of the key. If the key is missing, IndexOf returns -1 and Substring
-           // throws.
+           // occurrence of the key. If the key is missing, the line stays empty and null is
+           // returned.
            this.Invoke(new MethodInvoker(()=>
            {
               //Opening firstly configuration for extracting characters from the keypair value
-                startSubs = this.WiredConf.Substring(this.WiredConf.IndexOf(keyVal.Key));
+                int keyIndex = this.WiredConf.IndexOf(keyVal.Key);
+                startSubs = keyIndex >= 0 ? this.WiredConf.Substring(keyIndex) : string.Empty;
            }));
       
            if(string.IsNullOrEmpty(startSubs))

@@ -129,6 +129,11 @@ namespace zalsaZo.Tests
                 Environment.SetEnvironmentVariable("RSMBP_VERSION", "7.01.00");
                 Connect();
                 Assert.True(Ui.Get(() => C("PINCmb").Enabled && C("BluetoothCmb").Enabled && C("mqttHostTxt").Enabled));
+                // A version that starts with "V" has no major number: it connects without Bluetooth.
+                Environment.SetEnvironmentVariable("RSMBP_VERSION", "V1.00");
+                Connect();
+                Assert.True(Device.Connected);
+                Assert.False(Ui.Get(() => C("BluetoothCmb").Enabled));
             }
             finally
             {
