@@ -412,7 +412,7 @@ namespace zalsaZo
                 // checks for the accident actions. The match uses Contains, so any name that
                 // includes these fragments is treated the same way.
                 if (tBox.Name.Contains("AlarmAction") || tBox.Name.Contains("actionsForEachIdLogoutTxt") || tBox.Name.Contains("actionsForEachIdLoginTxt")
-                    || tBox.Name.Contains("AccidentTxt") || tBox.Name.Contains("GroupAction") || tBox.Name.Contains("OpsAction") || tBox.Name.Contains("AccidentActTxt"))
+                    || tBox.Name.Contains("GroupAction") || tBox.Name.Contains("OpsAction") || tBox.Name.Contains("AccidentActTxt"))
                 {
                     tBox.Text = "Empty";
                 }
