@@ -124,10 +124,10 @@ namespace zalsaZo
                         });
                         if (values == null)
                         {
-                            // A null result leaves the whole delegate, so no further mappings are
-                            // read. The steps after the delegate still run and report "Read
-                            // success!".
-                            return;
+                            // A null result is logged and only this mapping is skipped. The loop
+                            // goes on to the next, without advancing readCount.
+                            Log.LogMessage("ERROR while reading " + item.Key + "! \n No value returned.");
+                            continue;
                         }
                         Log.LogMessage("Reading " + item.Key + " with value " + string.Join(",", values.Values));
                         foreach (KeyValuePair<string, string> val in values)
