@@ -1,5 +1,5 @@
 // Stand-in for the one extension method the program uses from the Microsoft.Ajax.Utilities library:
-// ForEach over any sequence (src/zalsaZo/zalsaZo.6.cs, over the reversed CAN_CFG entries of a
+// ForEach over any sequence (src/zalsaZo/zalsaZo.Connect.cs, over the reversed CAN_CFG entries of a
 // Dictionary, which has no ForEach of its own).
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,8 @@
 // Stand-in for the USB-HID device library: RSMBP drives the USB radio adapter and, through it, the
-// tracker (src/zalsaZo/zalsaZo.6.cs ConnectToiBeacon: adapter address, login, password, version;
-// src/zalsaZo/zalsaZo.9.cs: parameters by number; src/zalsaZo/zalsaZo.13.cs, .14.cs: files at
-// device addresses; src/zalsaZo/zalsaZo.15.cs: PIN, calibration, outputs, sleep, restart;
-// src/zalsaZo/zalsaZo.2.cs: window messages and events). This one is a plain in-memory adapter
+// tracker (src/zalsaZo/zalsaZo.Connect.cs ConnectToiBeacon: adapter address, login, password,
+// version; src/zalsaZo/zalsaZo.SaveToDevice.cs: parameters by number; src/zalsaZo/zalsaZo.DriverIds.cs,
+// zalsaZo.GeofencesOps.cs: files at device addresses; src/zalsaZo/zalsaZo.DeviceCommands.cs: PIN,
+// calibration, outputs, sleep, restart; src/zalsaZo/zalsaZo.Constructor.cs: window messages and events). This one is a plain in-memory adapter
 // and tracker. Its identity comes from the environment: RSMBP_ADDRESS (hex, default 0001),
 // RSMBP_ID (1), RSMBP_PASSWORD (1234), RSMBP_VERSION (2.73.30), RSMBP_ACC (1 = accelerometer),
 // RSMBP_MQTT (the answer to parameter 209: YES = MQTT tracker; unset, NO).

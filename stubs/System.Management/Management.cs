@@ -1,5 +1,5 @@
 // Stand-in for the framework's WMI library (System.Management), whose Mono build throws
-// NotImplementedException. Only what src/DeviceConfigurator/DeviceEventsWatcher/
+// NotImplementedException. Only what src/zalsaZo/DeviceEventsWatcher/
 // DeviceEventsWatcherService.cs uses: a searcher counting the plug-and-play devices whose DeviceID
 // is LIKE a pattern ('%VID_1FC9&PID_F003%'), and creation/deletion watchers that raise EventArrived
 // off the UI thread when a device is plugged in or removed. The devices are this machine's USB

@@ -12,7 +12,7 @@ namespace zalsaZo
 {
     public partial class zalsaZo : Form
     {
-#if false // ar and at repeat ParameterValueBuilder (zalsaZo.17.cs), the one copy that is built
+#if false // ar and at repeat ParameterValueBuilder (zalsaZo.ParameterValueBuilder.cs), the one copy that is built
         private sealed partial class ar
         {
             internal void kf()
