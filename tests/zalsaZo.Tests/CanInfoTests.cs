@@ -49,7 +49,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job53_BrandAndModelFillSlotListsSpeedsAndMode()
+        public void BrandAndModelFillSlotListsSpeedsAndMode()
         {
             Pick("Acme", "Van 2.0");
             Assert.Equal(new[] { "Truck 12", "Van 2.0" }, Items("CarModel"));
@@ -76,7 +76,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job54_SlotOnOffParameterChoiceAndModeCombo()
+        public void SlotOnOffParameterChoiceAndModeCombo()
         {
             Pick("Acme", "Van 2.0");
             Func<string, TextBox> box = n => F<TextBox>("CAN12" + n);
@@ -98,7 +98,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job55_ImportIniAddsBrandAndModel() => InTempDir(() =>
+        public void ImportIniAddsBrandAndModel() => InTempDir(() =>
         {
             string ini = Path.GetFullPath("zeta.ini");
             File.WriteAllLines(ini, new[] { "; exported", "[Coolant]", "canid=5A0", "cand0=2", "canmask=FF", "[Trip]", "parameterenc=K77", "nr=3" });
@@ -126,7 +126,7 @@ namespace zalsaZo.Tests
             });
 
         [Fact]
-        public void Job56_AddTabParametersToUserDatabase() => InTempDir(() =>
+        public void AddTabParametersToUserDatabase() => InTempDir(() =>
         {
             Pick("Acme", "Van 2.0");
             Ui.Run(() =>
@@ -151,7 +151,7 @@ namespace zalsaZo.Tests
         });
 
         [Fact]
-        public void Job57_CarListShowsBrandsAndModels()
+        public void CarListShowsBrandsAndModels()
         {
             string[] tree = null;
             var d = Ui.Dialog<CarList>(c => tree = Ui.Private<TreeView>(c, "carTree").Nodes.Cast<TreeNode>()
@@ -162,7 +162,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job60_CheckForUpdatesAgainstTheServer()
+        public void CheckForUpdatesAgainstTheServer()
         {
             var button = F<Button>("checkForUpdatesBtn"); // the form starts (and checks once) before the address is set
             var free = new TcpListener(System.Net.IPAddress.Loopback, 0);
@@ -191,7 +191,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job61_ChangeLogShowsItsText()
+        public void ChangeLogShowsItsText()
         {
             Ui.Click("changelogBtn_Click");
             var log = Ui.Get(() => Application.OpenForms.OfType<ChangeLog>().Single());
@@ -200,7 +200,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job62_LinksOpenTheHomeAddresses()
+        public void LinksOpenTheHomeAddresses()
         {
             // stubs/Desktop on PATH stands in for the browser and the mail client.
             string opened = Path.GetTempFileName(), oldPath = Environment.GetEnvironmentVariable("PATH");
@@ -226,7 +226,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job63_VersionLabelOpensTheProgramFolder()
+        public void VersionLabelOpensTheProgramFolder()
         {
             string opened = Path.GetTempFileName(), oldWin = Environment.GetEnvironmentVariable("WINDIR");
             Environment.SetEnvironmentVariable("WINDIR", Repo("stubs/Desktop"));

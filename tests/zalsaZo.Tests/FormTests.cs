@@ -89,7 +89,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job1_StartBuildsBrandedFormWithSensorFieldsAndTables()
+        public void StartBuildsBrandedFormWithSensorFieldsAndTables()
         {
             Assert.Equal("GpsLogistic Pro Configurator", Ui.Get(() => Ui.Form.Text));
             Assert.Equal(new object[] { "None", "Drone IO", "Drone OW", "Drone SR (Vepamon)", "iPKey", "iGLink (Garmin)" },
@@ -118,7 +118,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job1_ClosingTheWindowEndsTheProgram()
+        public void ClosingTheWindowEndsTheProgram()
         {
             var display = XOpenDisplay(IntPtr.Zero);
             Assert.NotEqual(IntPtr.Zero, display);
@@ -155,7 +155,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job33_DriverIdIsAddedItsActionsEditedAndRemoved()
+        public void DriverIdIsAddedItsActionsEditedAndRemoved()
         {
             var rows = Ui.Field<TableModel>("IDtableModel").Rows;
             Ui.Run(() => { rows.Clear(); for (int i = 0; i < 3; i++) rows.Add(NewRow("1", "Empty", "Edit", "Remove")); });
@@ -181,7 +181,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job34_CommonLoginAndLogoutActions()
+        public void CommonLoginAndLogoutActions()
         {
             Set("actionsForEachIdLoginTxt", "Enable Output 1");
             Assert.Equal(new[] { "Enable Output 1" }, Edit(Click("editActonsBtn_Click"), true, "Do Action Group|2"));
@@ -199,7 +199,7 @@ namespace zalsaZo.Tests
             (ApplicationSettingsBase)typeof(zalsaZo).Assembly.GetType("zalsaZo.Properties.Settings").GetProperty("Default").GetValue(null);
 
         [Fact]
-        public void Job39_AutoAddIdWindowEditsTheIProbeSettingAndClosesOnOk()
+        public void AutoAddIdWindowEditsTheIProbeSettingAndClosesOnOk()
         {
             var old = (string)Prefs["iProbeAddress"];
             try
@@ -222,7 +222,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job40_GeofenceIsAddedEditedAndRemoved()
+        public void GeofenceIsAddedEditedAndRemoved()
         {
             var rows = Ui.Field<TableModel>("geoTableModel").Rows;
             Ui.Run(() => rows.Clear());
@@ -258,7 +258,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job49_ActionListsForGroupsAccidentAndFilterParameters()
+        public void ActionListsForGroupsAccidentAndFilterParameters()
         {
             Set("GroupAction0Txt", "Empty");
             Edit(Click("GroupAction0Txt_Click"), true, "Select Filter|12", "Disable accelerometer");
@@ -300,7 +300,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job50_AlarmConditionIsBuiltFromEventLabels()
+        public void AlarmConditionIsBuiltFromEventLabels()
         {
             // "OR" alone is an unset alarm: nothing chosen, and the result when nothing is chosen.
             Set("AlarmAction5Txt", "OR");
@@ -312,7 +312,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job51_AutoGeofenceTriggerTakesOneLabel()
+        public void AutoGeofenceTriggerTakesOneLabel()
         {
             Set("AGFTxt", "Disabled");
             Assert.Empty(Edit(Click("AGFTxt_Click", "AGFTxt"), true, "Digital|3|High/Low", "Ignition||Low/High"));
@@ -323,7 +323,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job58_SensorTypeShowsAndLabelsItsFields()
+        public void SensorTypeShowsAndLabelsItsFields()
         {
             Tab("SensorsTab");
             string[] Fields(int slot, int type) => Ui.Get(() =>
@@ -347,7 +347,7 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void Job59_IgnitionSourceDistanceModeAndAdc2Pairs()
+        public void IgnitionSourceDistanceModeAndAdc2Pairs()
         {
             Tab("InputsTab");
             void Source(int i) => Ui.Run(() => ((ComboBox)C("IgnitionSourceCmb")).SelectedIndex = i);
