@@ -94,8 +94,8 @@ namespace zalsaZo
             XElement cars = new XElement("cars");
             foreach (KeyValuePair<string, Dictionary<string, string>> section in sections)
             {
-                Dictionary<string, string> k = section.Value;
-                Func<string, string, string> get = (key, fallback) => k.ContainsKey(key) ? k[key] : fallback;
+                Dictionary<string, string> values = section.Value;
+                Func<string, string, string> get = (key, fallback) => values.ContainsKey(key) ? values[key] : fallback;
                 cars.Add(NewCar(get("id", CAN.getCarId(brand, model)), brand, model, get("speed", "0"), get("cantype", "0"),
                     section.Key, get("parameterenc", "").Length > 0, field => get(field, "0")));
             }

@@ -181,9 +181,9 @@ namespace zalsaZo
         private void LoadParameters() { 
             var paramService = new Extensions.ParametersExtension();
             Parametry = paramService.GetParameters();
-            foreach(Parameter P in Parametry)
+            foreach(Parameter parameter in Parametry)
             {
-                Control c = zalsaZo.FindControl(this, P.Name);
+                zalsaZo.FindControl(this, parameter.Name);
             }
         }
 

@@ -46,8 +46,8 @@ namespace zalsaZo
                     Byte[] fileBytes = new byte[memStream.Length];
                     memStream.Read(fileBytes, 0, (Int32)memStream.Length);
 
-                    FileInfo ofi = new FileInfo(saveDialog.FileName);
-                    BinaryWriter outFile = new BinaryWriter(ofi.OpenWrite());
+                    FileInfo fileInfo = new FileInfo(saveDialog.FileName);
+                    BinaryWriter outFile = new BinaryWriter(fileInfo.OpenWrite());
                     // Write(string) puts a one-byte length prefix in front of this 34-character
                     // header: 5 for "@OK\r\n", 16 for "@crcfile nnnnn\r\n", 13 for "@file
                     // nnnnn\r\n". The data therefore begins at byte 35. The "d5" format keeps both
@@ -141,16 +141,16 @@ namespace zalsaZo
                     UInt32 readBytesLenght = 65536;
                     UInt16 crc = 0;
                     readBytes = File.ReadAllBytes(openDialog.FileName);
-                    FileInfo ofi = new FileInfo(openDialog.FileName);
-                    BinaryReader outFile = new BinaryReader(ofi.OpenRead());
+                    FileInfo fileInfo = new FileInfo(openDialog.FileName);
+                    BinaryReader outFile = new BinaryReader(fileInfo.OpenRead());
                     // ReadString consumes the length prefix and returns only the header text. The
                     // substring offsets below are therefore counted from "@OK".
-                    string temp = outFile.ReadString();
+                    string header = outFile.ReadString();
                     outFile.Close();
                     // Offset 14 skips "@OK\r\n@crcfile ". Offset 27 skips a further 5 digits,
                     // "\r\n" and "@file ".
-                    crc = Convert.ToUInt16(temp.Substring(14, 5));
-                    readBytesLenght = Convert.ToUInt16(temp.Substring(27, 5));
+                    crc = Convert.ToUInt16(header.Substring(14, 5));
+                    readBytesLenght = Convert.ToUInt16(header.Substring(27, 5));
                     // 14 + 13 + 8 = 35: one prefix byte plus the 34 header characters. This is
                     // where the record data starts in readBytes.
                     int startByte = 14 + 13 + 8;
@@ -180,10 +180,10 @@ namespace zalsaZo
                             {
                                 int index = IDtableModel.Rows.Add(new Row());
                                 IDtableModel.Rows[index].Cells.Add(new Cell(BitConverter.ToUInt64(readBytes, i * 25 + startByte).ToString("X16")));
-                                string temp2 = string.Empty;
+                                string actionCodes = string.Empty;
                                 for (int j = 0; j < 8; j++)
-                                    temp2 += ("0x" + BitConverter.ToUInt16(readBytes, i * 25 + 8 + j * 2 + startByte).ToString("X2") + ";");
-                                IDtableModel.Rows[index].Cells.Add(new Cell(Actions.convertStringToActions2(temp2)));
+                                    actionCodes += ("0x" + BitConverter.ToUInt16(readBytes, i * 25 + 8 + j * 2 + startByte).ToString("X2") + ";");
+                                IDtableModel.Rows[index].Cells.Add(new Cell(Actions.convertStringToActions2(actionCodes)));
                                 IDtableModel.Rows[index].Cells.Add(new Cell("Edit"));
                                 IDtableModel.Rows[index].Cells.Add(new Cell("Remove"));
                             }
@@ -324,10 +324,10 @@ namespace zalsaZo
                     {
                         int index = IDtableModel.Rows.Add(new Row());
                         IDtableModel.Rows[index].Cells.Add(new Cell(BitConverter.ToUInt64(readBytes, i * 25).ToString("X16")));
-                        string temp2 = string.Empty;
+                        string actionCodes = string.Empty;
                         for (int j = 0; j < 8; j++)
-                            temp2 += ("0x" + BitConverter.ToUInt16(readBytes, i * 25 + 8 + j * 2).ToString("X2") + ";");
-                        IDtableModel.Rows[index].Cells.Add(new Cell(Actions.convertStringToActions2(temp2)));
+                            actionCodes += ("0x" + BitConverter.ToUInt16(readBytes, i * 25 + 8 + j * 2).ToString("X2") + ";");
+                        IDtableModel.Rows[index].Cells.Add(new Cell(Actions.convertStringToActions2(actionCodes)));
                         IDtableModel.Rows[index].Cells.Add(new Cell("Edit"));
                         IDtableModel.Rows[index].Cells.Add(new Cell("Remove"));
                     }
@@ -382,30 +382,30 @@ namespace zalsaZo
         private void addDriverIdsBtn_Click(object sender, EventArgs e)
         {
             Form f = new Form();
-            TableLayoutPanel tlp1 = new TableLayoutPanel();
+            TableLayoutPanel layout = new TableLayoutPanel();
             Label lbl = new Label();
             TextBox textbox = new TextBox();
             Button okBtn = new Button();
             Button button = new Button();
-            tlp1.SuspendLayout();
+            layout.SuspendLayout();
             f.SuspendLayout();
-            tlp1.Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top | AnchorStyles.Bottom;
-            tlp1.ColumnCount = 2;
-            tlp1.ColumnStyles.Add(
+            layout.Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top | AnchorStyles.Bottom;
+            layout.ColumnCount = 2;
+            layout.ColumnStyles.Add(
                 new ColumnStyle(SizeType.Percent, 41.54303F));
-            tlp1.ColumnStyles.Add(
+            layout.ColumnStyles.Add(
                 new ColumnStyle(SizeType.Percent, 58.45697F));
-            tlp1.Controls.Add(lbl, 0, 0);
-            tlp1.Controls.Add(textbox, 1, 0);
-            tlp1.Controls.Add(okBtn, 1, 1);
-            tlp1.Controls.Add(button, 0, 1);
-            tlp1.Location = new System.Drawing.Point(12, 12);
-            tlp1.Name = "tlp";
-            tlp1.RowCount = 2;
-            tlp1.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
-            tlp1.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
-            tlp1.Size = new Size(337, 64);
-            tlp1.TabIndex = 0;
+            layout.Controls.Add(lbl, 0, 0);
+            layout.Controls.Add(textbox, 1, 0);
+            layout.Controls.Add(okBtn, 1, 1);
+            layout.Controls.Add(button, 0, 1);
+            layout.Location = new System.Drawing.Point(12, 12);
+            layout.Name = "tlp";
+            layout.RowCount = 2;
+            layout.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
+            layout.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
+            layout.Size = new Size(337, 64);
+            layout.TabIndex = 0;
             lbl.Anchor = AnchorStyles.None;
             lbl.AutoSize = true;
             lbl.Location = new Point(44, 9);
@@ -439,12 +439,12 @@ namespace zalsaZo
             f.AutoScaleDimensions = new SizeF(6F, 13F);
             f.AutoScaleMode = AutoScaleMode.Font;
             f.ClientSize = new Size(361, 88);
-            f.Controls.Add(tlp1);
+            f.Controls.Add(layout);
             f.Name = "form";
             f.Text = "Auto Add Driver ID";
             f.FormClosed += f_FormClosed;
-            tlp1.ResumeLayout(false);
-            tlp1.PerformLayout();
+            layout.ResumeLayout(false);
+            layout.PerformLayout();
             f.ResumeLayout(false);
             f.Show();
 

@@ -26,147 +26,147 @@ namespace zalsaZo
         private void CANOnOff_CheckedChanged(object sender, EventArgs e)
         {
             // The checkbox name is read as "CAN" + slot number + "On...", so "CAN12OnOff" gives
-            // num = 2 and key = 12. IndexOf is taken after dropping the first three characters,
-            // which makes num the length of the digit run; a name without "On" yields -1 and
+            // digitCount = 2 and slot = 12. IndexOf is taken after dropping the first three characters,
+            // which makes digitCount the length of the digit run; a name without "On" yields -1 and
             // Substring throws.
-            int num = ((CheckBox) sender).Name.Remove(0, 3).IndexOf("On");
+            int digitCount = ((CheckBox) sender).Name.Remove(0, 3).IndexOf("On");
             // The slot number built here is reused to form every sibling control name, so the
-            // CAN{key}Txt, Value, IDTxt and other fields must follow this exact naming for the
+            // CAN{slot}Txt, Value, IDTxt and other fields must follow this exact naming for the
             // slot to work.
-            int key = Convert.ToInt16(((CheckBox) sender).Name.Substring(3, num));
+            int slot = Convert.ToInt16(((CheckBox) sender).Name.Substring(3, digitCount));
             if (((CheckBox) sender).Checked)
             {
                 // FindControl results are null-checked while enabling, but the visibility and text
                 // blocks further down cast the lookups directly, so a slot missing any of these
                 // controls still fails with a NullReferenceException.
-                Control control2 = FindControl(this, "CAN" + key.ToString() + "Txt");
-                if (control2 != null)
+                Control slotControl = FindControl(this, "CAN" + slot.ToString() + "Txt");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
-                control2 = FindControl(this, "CAN" + key.ToString() + "Value");
-                if (control2 != null)
+                slotControl = FindControl(this, "CAN" + slot.ToString() + "Value");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
-                control2 = FindControl(this, "CAN" + key.ToString() + "IDTxt");
-                if (control2 != null)
+                slotControl = FindControl(this, "CAN" + slot.ToString() + "IDTxt");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
-                control2 = FindControl(this, "CAN" + key.ToString() + "D0Txt");
-                if (control2 != null)
+                slotControl = FindControl(this, "CAN" + slot.ToString() + "D0Txt");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
-                control2 = FindControl(this, "CAN" + key.ToString() + "D1Txt");
-                if (control2 != null)
+                slotControl = FindControl(this, "CAN" + slot.ToString() + "D1Txt");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
-                control2 = FindControl(this, "CAN" + key.ToString() + "D2Txt");
-                if (control2 != null)
+                slotControl = FindControl(this, "CAN" + slot.ToString() + "D2Txt");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
-                control2 = FindControl(this, "CAN" + key.ToString() + "D3Txt");
-                if (control2 != null)
+                slotControl = FindControl(this, "CAN" + slot.ToString() + "D3Txt");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
-                control2 = FindControl(this, "CAN" + key.ToString() + "MaskTxt");
-                if (control2 != null)
+                slotControl = FindControl(this, "CAN" + slot.ToString() + "MaskTxt");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
-                control2 = FindControl(this, "CAN" + key.ToString() + "ATxt");
-                if (control2 != null)
+                slotControl = FindControl(this, "CAN" + slot.ToString() + "ATxt");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
-                control2 = FindControl(this, "CAN" + key.ToString() + "BTxt");
-                if (control2 != null)
+                slotControl = FindControl(this, "CAN" + slot.ToString() + "BTxt");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
-                control2 = FindControl(this, "CAN" + key.ToString() + "CTxt");
-                if (control2 != null)
+                slotControl = FindControl(this, "CAN" + slot.ToString() + "CTxt");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
-                control2 = FindControl(this, "CAN" + key.ToString() + "DTxt");
-                if (control2 != null)
+                slotControl = FindControl(this, "CAN" + slot.ToString() + "DTxt");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
-                control2 = FindControl(this, "CAN" + key.ToString() + "CFTxt");
-                if (control2 != null)
+                slotControl = FindControl(this, "CAN" + slot.ToString() + "CFTxt");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
-                control2 = FindControl(this, "CAN" + key.ToString() + "ANTxt");
-                if (control2 != null)
+                slotControl = FindControl(this, "CAN" + slot.ToString() + "ANTxt");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
-                control2 = FindControl(this, "CAN" + key.ToString() + "TRTxt");
-                if (control2 != null)
+                slotControl = FindControl(this, "CAN" + slot.ToString() + "TRTxt");
+                if (slotControl != null)
                 {
-                    control2.Enabled = true;
+                    slotControl.Enabled = true;
                 }
                 // With "Manual" every raw frame field is shown and the Enc box is hidden. With
                 // "Manual_Enc" or any other choice only CFTxt, ANTxt, TRTxt and Enc stay visible.
                 // SelectedItem must not be null here, or ToString throws.
-                if (((ComboBox) FindControl(this, "CAN" + key.ToString() + "Value")).SelectedItem.ToString() == "Manual")
+                if (((ComboBox) FindControl(this, "CAN" + slot.ToString() + "Value")).SelectedItem.ToString() == "Manual")
                 {
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "IDTxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D0Txt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D1Txt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D2Txt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D3Txt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "ATxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "BTxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "CTxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "DTxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "CFTxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "ANTxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "TRTxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "Enc")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "IDTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D0Txt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D1Txt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D2Txt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D3Txt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "MaskTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "ATxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "BTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "CTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "DTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "CFTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "ANTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "TRTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "Enc")).Visible = false;
                 }
-                else if (((ComboBox) FindControl(this, "CAN" + key.ToString() + "Value")).SelectedItem.ToString() == "Manual_Enc")
+                else if (((ComboBox) FindControl(this, "CAN" + slot.ToString() + "Value")).SelectedItem.ToString() == "Manual_Enc")
                 {
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "IDTxt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D0Txt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D1Txt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D2Txt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D3Txt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "ATxt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "BTxt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "CTxt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "DTxt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "CFTxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "ANTxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "TRTxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "Enc")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "IDTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D0Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D1Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D2Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D3Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "MaskTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "ATxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "BTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "CTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "DTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "CFTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "ANTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "TRTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "Enc")).Visible = true;
                 }
                 else
                 {
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "IDTxt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D0Txt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D1Txt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D2Txt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "D3Txt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "ATxt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "BTxt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "CTxt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "DTxt")).Visible = false;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "CFTxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "ANTxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "TRTxt")).Visible = true;
-                    ((TextBox) FindControl(this, "CAN" + key.ToString() + "Enc")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "IDTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D0Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D1Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D2Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D3Txt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "MaskTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "ATxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "BTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "CTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "DTxt")).Visible = false;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "CFTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "ANTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "TRTxt")).Visible = true;
+                    ((TextBox) FindControl(this, "CAN" + slot.ToString() + "Enc")).Visible = true;
                 }
                 // The value handler is called with the checkbox as sender and null event args, so
                 // it must not depend on a ComboBox sender or on the args.
@@ -176,100 +176,100 @@ namespace zalsaZo
             {
                 // Unchecking resets the slot's main text to "0" before disabling it. The other
                 // fields are only disabled and hidden here; their text is cleared below.
-                Control control2;
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "Txt")) != null)
+                Control slotControl;
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "Txt")) != null)
                 {
-                    control2.Text = "0";
-                    control2.Enabled = false;
+                    slotControl.Text = "0";
+                    slotControl.Enabled = false;
                 }
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "Value")) != null)
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "Value")) != null)
                 {
-                    control2.Enabled = false;
+                    slotControl.Enabled = false;
                 }
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "IDTxt")) != null)
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "IDTxt")) != null)
                 {
-                    control2.Enabled = false;
+                    slotControl.Enabled = false;
                 }
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "D0Txt")) != null)
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "D0Txt")) != null)
                 {
-                    control2.Enabled = false;
+                    slotControl.Enabled = false;
                 }
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "D1Txt")) != null)
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "D1Txt")) != null)
                 {
-                    control2.Enabled = false;
+                    slotControl.Enabled = false;
                 }
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "D2Txt")) != null)
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "D2Txt")) != null)
                 {
-                    control2.Enabled = false;
+                    slotControl.Enabled = false;
                 }
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "D3Txt")) != null)
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "D3Txt")) != null)
                 {
-                    control2.Enabled = false;
+                    slotControl.Enabled = false;
                 }
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "MaskTxt")) != null)
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "MaskTxt")) != null)
                 {
-                    control2.Enabled = false;
+                    slotControl.Enabled = false;
                 }
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "ATxt")) != null)
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "ATxt")) != null)
                 {
-                    control2.Enabled = false;
+                    slotControl.Enabled = false;
                 }
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "BTxt")) != null)
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "BTxt")) != null)
                 {
-                    control2.Enabled = false;
+                    slotControl.Enabled = false;
                 }
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "CTxt")) != null)
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "CTxt")) != null)
                 {
-                    control2.Enabled = false;
+                    slotControl.Enabled = false;
                 }
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "DTxt")) != null)
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "DTxt")) != null)
                 {
-                    control2.Enabled = false;
+                    slotControl.Enabled = false;
                 }
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "CFTxt")) != null)
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "CFTxt")) != null)
                 {
-                    control2.Enabled = false;
+                    slotControl.Enabled = false;
                 }
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "ANTxt")) != null)
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "ANTxt")) != null)
                 {
-                    control2.Enabled = false;
+                    slotControl.Enabled = false;
                 }
-                if ((control2 = FindControl(this, "CAN" + key.ToString() + "TRTxt")) != null)
+                if ((slotControl = FindControl(this, "CAN" + slot.ToString() + "TRTxt")) != null)
                 {
                     // Every field is hidden regardless of the selected value, so re-enabling must
                     // go through the checked branch again to restore the correct visibility.
-                    control2.Enabled = false;
+                    slotControl.Enabled = false;
                 }
-                ((TextBox) FindControl(this, "CAN" + key.ToString() + "IDTxt")).Visible = false;
-                ((TextBox) FindControl(this, "CAN" + key.ToString() + "D0Txt")).Visible = false;
-                ((TextBox) FindControl(this, "CAN" + key.ToString() + "D1Txt")).Visible = false;
-                ((TextBox) FindControl(this, "CAN" + key.ToString() + "D2Txt")).Visible = false;
-                ((TextBox) FindControl(this, "CAN" + key.ToString() + "D3Txt")).Visible = false;
-                ((TextBox) FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Visible = false;
-                ((TextBox) FindControl(this, "CAN" + key.ToString() + "ATxt")).Visible = false;
-                ((TextBox) FindControl(this, "CAN" + key.ToString() + "BTxt")).Visible = false;
-                ((TextBox) FindControl(this, "CAN" + key.ToString() + "CTxt")).Visible = false;
-                ((TextBox) FindControl(this, "CAN" + key.ToString() + "DTxt")).Visible = false;
-                ((TextBox) FindControl(this, "CAN" + key.ToString() + "CFTxt")).Visible = false;
-                ((TextBox) FindControl(this, "CAN" + key.ToString() + "ANTxt")).Visible = false;
-                ((TextBox) FindControl(this, "CAN" + key.ToString() + "TRTxt")).Visible = false;
-                ((TextBox) FindControl(this, "CAN" + key.ToString() + "Enc")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + slot.ToString() + "IDTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D0Txt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D1Txt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D2Txt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D3Txt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + slot.ToString() + "MaskTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + slot.ToString() + "ATxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + slot.ToString() + "BTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + slot.ToString() + "CTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + slot.ToString() + "DTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + slot.ToString() + "CFTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + slot.ToString() + "ANTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + slot.ToString() + "TRTxt")).Visible = false;
+                ((TextBox) FindControl(this, "CAN" + slot.ToString() + "Enc")).Visible = false;
             }
-            ((TextBox) FindControl(this, "CAN" + key.ToString() + "IDTxt")).Text = string.Empty;
-            ((TextBox) FindControl(this, "CAN" + key.ToString() + "D0Txt")).Text = string.Empty;
-            ((TextBox) FindControl(this, "CAN" + key.ToString() + "D1Txt")).Text = string.Empty;
-            ((TextBox) FindControl(this, "CAN" + key.ToString() + "D2Txt")).Text = string.Empty;
-            ((TextBox) FindControl(this, "CAN" + key.ToString() + "D3Txt")).Text = string.Empty;
-            ((TextBox) FindControl(this, "CAN" + key.ToString() + "MaskTxt")).Text = string.Empty;
-            ((TextBox) FindControl(this, "CAN" + key.ToString() + "ATxt")).Text = string.Empty;
-            ((TextBox) FindControl(this, "CAN" + key.ToString() + "BTxt")).Text = string.Empty;
-            ((TextBox) FindControl(this, "CAN" + key.ToString() + "CTxt")).Text = string.Empty;
-            ((TextBox) FindControl(this, "CAN" + key.ToString() + "DTxt")).Text = string.Empty;
-            ((TextBox) FindControl(this, "CAN" + key.ToString() + "CFTxt")).Text = string.Empty;
-            ((TextBox) FindControl(this, "CAN" + key.ToString() + "ANTxt")).Text = string.Empty;
-            ((TextBox) FindControl(this, "CAN" + key.ToString() + "TRTxt")).Text = string.Empty;
-            ((TextBox) FindControl(this, "CAN" + key.ToString() + "Enc")).Text = string.Empty;
-            ((ComboBox) FindControl(this, "CAN" + key.ToString() + "Value")).SelectedItem = "Manual";
+            ((TextBox) FindControl(this, "CAN" + slot.ToString() + "IDTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D0Txt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D1Txt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D2Txt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + slot.ToString() + "D3Txt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + slot.ToString() + "MaskTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + slot.ToString() + "ATxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + slot.ToString() + "BTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + slot.ToString() + "CTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + slot.ToString() + "DTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + slot.ToString() + "CFTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + slot.ToString() + "ANTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + slot.ToString() + "TRTxt")).Text = string.Empty;
+            ((TextBox) FindControl(this, "CAN" + slot.ToString() + "Enc")).Text = string.Empty;
+            ((ComboBox) FindControl(this, "CAN" + slot.ToString() + "Value")).SelectedItem = "Manual";
         }
 
         /// <summary>
@@ -374,10 +374,10 @@ namespace zalsaZo
                 this.toolTip1.SetToolTip(control, (string) control.Tag);
                 // The recursion returns a value only if a child call returns non-null, and the
                 // shown code only ever returns null, so the whole tree is always walked.
-                Control control2 = this.AddToolTipToControls(control);
-                if (control2 != null)
+                Control slotControl = this.AddToolTipToControls(control);
+                if (slotControl != null)
                 {
-                    return control2;
+                    return slotControl;
                 }
             }
             return null;
@@ -563,9 +563,9 @@ namespace zalsaZo
             // brand list.
             this.LoadParameters();
             CAN.Init();
-            foreach (object obj2 in CAN.getBrands())
+            foreach (object brand in CAN.getBrands())
             {
-                this.CarBrand.Items.Add(obj2);
+                this.CarBrand.Items.Add(brand);
             }
             this.SoftwareVersionLbl.Visible = true;
             this.SoftwareVersionTxt.Visible = true;
@@ -651,14 +651,12 @@ namespace zalsaZo
 
         private void SoftwareVersionTxt_Click(object sender, EventArgs e)
         {
-            // The Personal folder path is read here but not used; Explorer is opened on the
-            // program's folder.
-            string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            // Explorer is opened on the program's folder.
             string environmentVariable = Environment.GetEnvironmentVariable("WINDIR");
-            Process process1 = new Process();
-            process1.StartInfo.FileName = environmentVariable + @"\explorer.exe";
-            process1.StartInfo.Arguments = "\"" + Application.StartupPath + "\"";
-            process1.Start();
+            Process explorer = new Process();
+            explorer.StartInfo.FileName = environmentVariable + @"\explorer.exe";
+            explorer.StartInfo.Arguments = "\"" + Application.StartupPath + "\"";
+            explorer.Start();
         }
 
         private void IDtable_CellClick(object sender, CellMouseEventArgs e)

@@ -63,8 +63,8 @@ namespace zalsaZo
                                 {
                                     Logs.Log.LogMessage(string.Format("Reading parameter with name {0} and number {1}: {2}", keyValuePair.Key.Name, keyValuePair.Key.Number, keyValuePair.Value));
 
-                                    byte num;
-                                    int num1;
+                                    byte sensorTypeCode;
+                                    int canConfig;
                                     // Most cases clear their controls before parsing. A value too
                                     // short for the split then leaves blanks rather than stale
                                     // data from a previous device. Cases without their own try let
@@ -247,19 +247,19 @@ namespace zalsaZo
                                             // Field 0 is a hexadecimal sensor type, and fields 1
                                             // to 9 fill the nine d-boxes.
                                             fields = keyValuePair.Value.Split(',');
-                                            // If field 0 fails to parse, num stays 0 and the slot
+                                            // If field 0 fails to parse, sensorTypeCode stays 0 and the slot
                                             // is shown as type index 0. The retry in the catch
                                             // repeats the same call.
-                                            num = (byte)0;
+                                            sensorTypeCode = (byte)0;
                                             try
                                             {
-                                                num = Convert.ToByte(fields[0], 16);
+                                                sensorTypeCode = Convert.ToByte(fields[0], 16);
                                             }
                                             catch
                                             {
                                                 try
                                                 {
-                                                    num = Convert.ToByte(fields[0], 16);
+                                                    sensorTypeCode = Convert.ToByte(fields[0], 16);
                                                 }
                                                 catch
                                                 {
@@ -269,7 +269,7 @@ namespace zalsaZo
                                             // Example: field "20" parses to 32 and selects index
                                             // 1, and "12" parses to 18 and selects index 5. Any
                                             // unlisted code keeps the index 0 set above.
-                                            switch (num)
+                                            switch (sensorTypeCode)
                                             {
                                                 case 0:
                                                     ((ComboBox)this.SensorsTab.Controls["RSMBPD" + (keyValuePair.Key.Number - 22).ToString() + "TypeCmb"]).SelectedIndex = 0;
@@ -293,7 +293,7 @@ namespace zalsaZo
                                             // showLabels receives the raw code, not the combo
                                             // index, so it sees the device value even for unlisted
                                             // types.
-                                            this.showLabels(keyValuePair.Key.Number - 22, num);
+                                            this.showLabels(keyValuePair.Key.Number - 22, sensorTypeCode);
                                             this.SensorsTab.Controls["d" + (keyValuePair.Key.Number - 22).ToString() + "0tb"].Text = fields[1];
                                             this.SensorsTab.Controls["d" + (keyValuePair.Key.Number - 22).ToString() + "1tb"].Text = fields[2];
                                             this.SensorsTab.Controls["d" + (keyValuePair.Key.Number - 22).ToString() + "2tb"].Text = fields[3];
@@ -406,30 +406,30 @@ namespace zalsaZo
                                             // throw.
                                             if (fields[0].Substring(0, 2) == "0x")
                                             {
-                                                num1 = Convert.ToInt16(fields[0], 16);
+                                                canConfig = Convert.ToInt16(fields[0], 16);
                                             }
                                             else
                                             {
-                                                num1 = Convert.ToInt16(fields[0]);
+                                                canConfig = Convert.ToInt16(fields[0]);
                                             }
 
                                             // The high nibble selects the CAN mode: 0x00 gives
                                             // index 0, 0x40 gives 1 and 0x80 gives 2. Other high
                                             // nibbles leave index 0. The low nibble is the on/off
                                             // index. Example: 0x41 gives mode 1 and on/off 1.
-                                            if ((num1 & 0xF0) == 0)
+                                            if ((canConfig & 0xF0) == 0)
                                             {
                                                 this.CANModeCmb.SelectedIndex = 0;
                                             }
-                                            if ((num1 & 0xF0) == 64)
+                                            if ((canConfig & 0xF0) == 64)
                                             {
                                                 this.CANModeCmb.SelectedIndex = 1;
                                             }
-                                            if ((num1 & 0xF0) == 128)
+                                            if ((canConfig & 0xF0) == 128)
                                             {
                                                 this.CANModeCmb.SelectedIndex = 2;
                                             }
-                                            this.CANOnOffCmb.SelectedIndex = num1 & 0xF;
+                                            this.CANOnOffCmb.SelectedIndex = canConfig & 0xF;
                                             this.CANSpeedCmb.Text = fields[1];
                                             break;
                                         // CAN channel 0. A first character "K" in field 1 marks a
@@ -1400,9 +1400,9 @@ namespace zalsaZo
                                     }
                                 }));
                             }
-                            catch (Exception e2)
+                            catch (Exception ex)
                             {
-                                Logs.Log.LogMessage(string.Format("ERROR while reading param {0}. Error msg:\n {1}", keyValuePair.Key.Number, e2.Message));
+                                Logs.Log.LogMessage(string.Format("ERROR while reading param {0}. Error msg:\n {1}", keyValuePair.Key.Number, ex.Message));
                             }
                         }
                         else

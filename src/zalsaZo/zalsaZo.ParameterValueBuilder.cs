@@ -27,9 +27,8 @@ namespace zalsaZo
                 int cbSelIdx;
                 int ignSelIdx;
                 string eccSelIdxAndTxt;
-                int b;
-                byte c = parametr.Number;
-                switch (c)
+                int sensorTypeCode;
+                switch (parametr.Number)
                 {
                     default:
                         return;
@@ -142,7 +141,7 @@ namespace zalsaZo
                     case 27:
                     case 28:
                     case 29:
-                        b = 0;
+                        sensorTypeCode = 0;
                         cbSelIdx = 0;
                         // The combo is found by name: number 22 gives "RSMBPD0TypeCmb" and number
                         // 29 gives "RSMBPD7TypeCmb". The read runs through form.Invoke because
@@ -151,27 +150,27 @@ namespace zalsaZo
                         form.Invoke(new MethodInvoker(() => { cbSelIdx = ((ComboBox)form.SensorsTab.Controls["RSMBPD" + checked(parametr.Number - 22) + "TypeCmb"]).SelectedIndex; }));
                         // Maps the combo's index to the type code the device expects. The codes
                         // are not in order, so the combo items must keep this order. Index -1
-                        // (nothing selected), or an index above 5, falls through with b left at 0,
+                        // (nothing selected), or an index above 5, falls through with sensorTypeCode left at 0,
                         // the same code as index 0.
                         switch (cbSelIdx)
                         {
                             case 0:
-                                b = 0;
+                                sensorTypeCode = 0;
                                 break;
                             case 1:
-                                b = 32;
+                                sensorTypeCode = 32;
                                 break;
                             case 2:
-                                b = 33;
+                                sensorTypeCode = 33;
                                 break;
                             case 3:
-                                b = 34;
+                                sensorTypeCode = 34;
                                 break;
                             case 4:
-                                b = 48;
+                                sensorTypeCode = 48;
                                 break;
                             case 5:
-                                b = 18;
+                                sensorTypeCode = 18;
                                 break;
                         }
 
@@ -179,7 +178,7 @@ namespace zalsaZo
                         // "0x30". The first data field always carries a "0x" prefix: entering "1A"
                         // or "0x1A" both send "0x1A". The remaining eight fields d1 to d8 are sent
                         // as typed.
-                        value = "0x" + Convert.ToString(b, 16) + "," +
+                        value = "0x" + Convert.ToString(sensorTypeCode, 16) + "," +
                                 (form.SensorsTab.Controls["d" + checked(parametr.Number - 22) + "0tb"].Text.StartsWith("0x")
                                     ? form.SensorsTab.Controls["d" + checked(parametr.Number - 22) + "0tb"].Text
                                     : "0x" + form.SensorsTab.Controls["d" + checked(parametr.Number - 22) + "0tb"].Text) + "," +

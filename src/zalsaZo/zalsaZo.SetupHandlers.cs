@@ -281,34 +281,34 @@ namespace zalsaZo
             // The control number comes from the single character at position 6 of the combo name.
             // This only works when combos are named with exactly one digit there, and a name of
             // another shape throws in Substring or in Convert.ToInt32.
-            string tb = selectedCmb.Name.Substring(6, 1);
+            string slot = selectedCmb.Name.Substring(6, 1);
 
             //Select param labels
             if (selectedCmb.SelectedIndex == 0)
             {
                 // Each list position maps to the second argument of showLabels: 0, 32, 33, 34, 48
                 // and 18. Changing the order of the combo items changes which value is sent.
-                showLabels(Convert.ToInt32(tb), 0);
+                showLabels(Convert.ToInt32(slot), 0);
             }
             if (selectedCmb.SelectedIndex == 1)
             {
-                showLabels(Convert.ToInt32(tb), 32);
+                showLabels(Convert.ToInt32(slot), 32);
             }
             if (selectedCmb.SelectedIndex == 2)
             {
-                showLabels(Convert.ToInt32(tb), 33);
+                showLabels(Convert.ToInt32(slot), 33);
             }
             if (selectedCmb.SelectedIndex == 3)
             {
-                showLabels(Convert.ToInt32(tb), 34);
+                showLabels(Convert.ToInt32(slot), 34);
             }
             if (selectedCmb.SelectedIndex == 4)
             {
-                showLabels(Convert.ToInt32(tb), 48);
+                showLabels(Convert.ToInt32(slot), 48);
             }
             if (selectedCmb.SelectedIndex == 5)
             {
-                showLabels(Convert.ToInt32(tb), 18);
+                showLabels(Convert.ToInt32(slot), 18);
             }
         }
         #endregion
@@ -389,11 +389,11 @@ namespace zalsaZo
             // Example: "CAN12Value" with the first three characters removed is "12Value", IndexOf
             // gives 2, and Substring(3, 2) is "12". The same handler therefore serves both the
             // value combo and the on/off checkbox of a slot.
-            int aux = ((Control)sender).Name.Remove(0, 3).IndexOf("Value");
-            if (aux == -1)
-                aux = ((Control)sender).Name.Remove(0, 3).IndexOf("OnOff");
+            int digitCount = ((Control)sender).Name.Remove(0, 3).IndexOf("Value");
+            if (digitCount == -1)
+                digitCount = ((Control)sender).Name.Remove(0, 3).IndexOf("OnOff");
 
-            int aux1 = Convert.ToInt16(((Control)sender).Name.Substring(3, aux));
+            int slot = Convert.ToInt16(((Control)sender).Name.Substring(3, digitCount));
 
             if (CarBrand.SelectedItem != null && CarModel.SelectedItem != null)
             {
@@ -401,80 +401,80 @@ namespace zalsaZo
                 // parameter decides which fields appear. A definition with parameterenc set shows
                 // only the encoded text plus the CF, AN and TR boxes. Otherwise the raw ID, data,
                 // mask and A to D boxes are filled in and shown.
-                List<CANParameters> parameterValue = CAN.getParameterValue(CarBrand.SelectedItem.ToString(), CarModel.SelectedItem.ToString(), ((ComboBox)FindControl(this, "CAN" + aux1 + "Value")).SelectedItem.ToString());
+                List<CANParameters> parameterValue = CAN.getParameterValue(CarBrand.SelectedItem.ToString(), CarModel.SelectedItem.ToString(), ((ComboBox)FindControl(this, "CAN" + slot + "Value")).SelectedItem.ToString());
                 foreach (CANParameters param in parameterValue)
                 {
                     // A slot whose OnOff box is unchecked has all its fields hidden, whatever
                     // definition is selected.
-                    if (((CheckBox)FindControl(this, "CAN" + aux1 + "OnOff")).Checked)
+                    if (((CheckBox)FindControl(this, "CAN" + slot + "OnOff")).Checked)
                     {
                         if (param.parameterenc == null)
                         {
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "IDTxt")).Text = param.canid;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "D0Txt")).Text = param.cand0;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "D1Txt")).Text = param.cand1;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "D2Txt")).Text = param.cand2;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "D3Txt")).Text = param.cand3;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "MaskTxt")).Text = param.canmask;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "ATxt")).Text = param.cana;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "BTxt")).Text = param.canb;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "CTxt")).Text = param.canc;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "DTxt")).Text = param.cand;
+                            ((TextBox)FindControl(this, "CAN" + slot + "IDTxt")).Text = param.canid;
+                            ((TextBox)FindControl(this, "CAN" + slot + "D0Txt")).Text = param.cand0;
+                            ((TextBox)FindControl(this, "CAN" + slot + "D1Txt")).Text = param.cand1;
+                            ((TextBox)FindControl(this, "CAN" + slot + "D2Txt")).Text = param.cand2;
+                            ((TextBox)FindControl(this, "CAN" + slot + "D3Txt")).Text = param.cand3;
+                            ((TextBox)FindControl(this, "CAN" + slot + "MaskTxt")).Text = param.canmask;
+                            ((TextBox)FindControl(this, "CAN" + slot + "ATxt")).Text = param.cana;
+                            ((TextBox)FindControl(this, "CAN" + slot + "BTxt")).Text = param.canb;
+                            ((TextBox)FindControl(this, "CAN" + slot + "CTxt")).Text = param.canc;
+                            ((TextBox)FindControl(this, "CAN" + slot + "DTxt")).Text = param.cand;
 
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "IDTxt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "D0Txt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "D1Txt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "D2Txt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "D3Txt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "MaskTxt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "ATxt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "BTxt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "CTxt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "DTxt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "CFTxt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "ANTxt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "TRTxt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "Enc")).Visible = false;
+                            ((TextBox)FindControl(this, "CAN" + slot + "IDTxt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "D0Txt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "D1Txt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "D2Txt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "D3Txt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "MaskTxt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "ATxt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "BTxt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "CTxt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "DTxt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "CFTxt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "ANTxt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "TRTxt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "Enc")).Visible = false;
                         }
                         else
                         {
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "Enc")).Text = param.parameterenc;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "TRTxt")).Text = param.Threshold;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "ANTxt")).Text = param.Nr;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "CFTxt")).Text = param.Flag;
+                            ((TextBox)FindControl(this, "CAN" + slot + "Enc")).Text = param.parameterenc;
+                            ((TextBox)FindControl(this, "CAN" + slot + "TRTxt")).Text = param.Threshold;
+                            ((TextBox)FindControl(this, "CAN" + slot + "ANTxt")).Text = param.Nr;
+                            ((TextBox)FindControl(this, "CAN" + slot + "CFTxt")).Text = param.Flag;
 
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "IDTxt")).Visible = false;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "D0Txt")).Visible = false;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "D1Txt")).Visible = false;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "D2Txt")).Visible = false;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "D3Txt")).Visible = false;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "MaskTxt")).Visible = false;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "ATxt")).Visible = false;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "BTxt")).Visible = false;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "CTxt")).Visible = false;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "DTxt")).Visible = false;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "CFTxt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "ANTxt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "TRTxt")).Visible = true;
-                            ((TextBox)FindControl(this, "CAN" + aux1 + "Enc")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "IDTxt")).Visible = false;
+                            ((TextBox)FindControl(this, "CAN" + slot + "D0Txt")).Visible = false;
+                            ((TextBox)FindControl(this, "CAN" + slot + "D1Txt")).Visible = false;
+                            ((TextBox)FindControl(this, "CAN" + slot + "D2Txt")).Visible = false;
+                            ((TextBox)FindControl(this, "CAN" + slot + "D3Txt")).Visible = false;
+                            ((TextBox)FindControl(this, "CAN" + slot + "MaskTxt")).Visible = false;
+                            ((TextBox)FindControl(this, "CAN" + slot + "ATxt")).Visible = false;
+                            ((TextBox)FindControl(this, "CAN" + slot + "BTxt")).Visible = false;
+                            ((TextBox)FindControl(this, "CAN" + slot + "CTxt")).Visible = false;
+                            ((TextBox)FindControl(this, "CAN" + slot + "DTxt")).Visible = false;
+                            ((TextBox)FindControl(this, "CAN" + slot + "CFTxt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "ANTxt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "TRTxt")).Visible = true;
+                            ((TextBox)FindControl(this, "CAN" + slot + "Enc")).Visible = true;
                         }
                     }
                     else
                     {
-                        ((TextBox)FindControl(this, "CAN" + aux1 + "Enc")).Visible = false;
-                        ((TextBox)FindControl(this, "CAN" + aux1 + "IDTxt")).Visible = false;
-                        ((TextBox)FindControl(this, "CAN" + aux1 + "D0Txt")).Visible = false;
-                        ((TextBox)FindControl(this, "CAN" + aux1 + "D1Txt")).Visible = false;
-                        ((TextBox)FindControl(this, "CAN" + aux1 + "D2Txt")).Visible = false;
-                        ((TextBox)FindControl(this, "CAN" + aux1 + "D3Txt")).Visible = false;
-                        ((TextBox)FindControl(this, "CAN" + aux1 + "MaskTxt")).Visible = false;
-                        ((TextBox)FindControl(this, "CAN" + aux1 + "ATxt")).Visible = false;
-                        ((TextBox)FindControl(this, "CAN" + aux1 + "BTxt")).Visible = false;
-                        ((TextBox)FindControl(this, "CAN" + aux1 + "CTxt")).Visible = false;
-                        ((TextBox)FindControl(this, "CAN" + aux1 + "DTxt")).Visible = false;
-                        ((TextBox)FindControl(this, "CAN" + aux1 + "CFTxt")).Visible = false;
-                        ((TextBox)FindControl(this, "CAN" + aux1 + "ANTxt")).Visible = false;
-                        ((TextBox)FindControl(this, "CAN" + aux1 + "TRTxt")).Visible = false;
+                        ((TextBox)FindControl(this, "CAN" + slot + "Enc")).Visible = false;
+                        ((TextBox)FindControl(this, "CAN" + slot + "IDTxt")).Visible = false;
+                        ((TextBox)FindControl(this, "CAN" + slot + "D0Txt")).Visible = false;
+                        ((TextBox)FindControl(this, "CAN" + slot + "D1Txt")).Visible = false;
+                        ((TextBox)FindControl(this, "CAN" + slot + "D2Txt")).Visible = false;
+                        ((TextBox)FindControl(this, "CAN" + slot + "D3Txt")).Visible = false;
+                        ((TextBox)FindControl(this, "CAN" + slot + "MaskTxt")).Visible = false;
+                        ((TextBox)FindControl(this, "CAN" + slot + "ATxt")).Visible = false;
+                        ((TextBox)FindControl(this, "CAN" + slot + "BTxt")).Visible = false;
+                        ((TextBox)FindControl(this, "CAN" + slot + "CTxt")).Visible = false;
+                        ((TextBox)FindControl(this, "CAN" + slot + "DTxt")).Visible = false;
+                        ((TextBox)FindControl(this, "CAN" + slot + "CFTxt")).Visible = false;
+                        ((TextBox)FindControl(this, "CAN" + slot + "ANTxt")).Visible = false;
+                        ((TextBox)FindControl(this, "CAN" + slot + "TRTxt")).Visible = false;
                     }
                 }
             }
@@ -482,39 +482,39 @@ namespace zalsaZo
             // "Manual" and "Manual_Enc" return no stored definition, so these two checks set
             // visibility for them afterwards. They also run when no brand or model is chosen.
             // Manual shows the raw fields, and Manual_Enc shows the encoded field.
-            if (((ComboBox)FindControl(this, "CAN" + aux1 + "Value")).SelectedItem.ToString() == "Manual" && ((CheckBox)FindControl(this, "CAN" + aux1 + "OnOff")).Checked)
+            if (((ComboBox)FindControl(this, "CAN" + slot + "Value")).SelectedItem.ToString() == "Manual" && ((CheckBox)FindControl(this, "CAN" + slot + "OnOff")).Checked)
             {
-                ((TextBox)FindControl(this, "CAN" + aux1 + "IDTxt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "D0Txt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "D1Txt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "D2Txt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "D3Txt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "MaskTxt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "ATxt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "BTxt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "CTxt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "DTxt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "CFTxt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "ANTxt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "TRTxt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "Enc")).Visible = false;
+                ((TextBox)FindControl(this, "CAN" + slot + "IDTxt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "D0Txt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "D1Txt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "D2Txt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "D3Txt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "MaskTxt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "ATxt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "BTxt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "CTxt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "DTxt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "CFTxt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "ANTxt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "TRTxt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "Enc")).Visible = false;
             }
-            if (((ComboBox)FindControl(this, "CAN" + aux1 + "Value")).SelectedItem.ToString() == "Manual_Enc" && ((CheckBox)FindControl(this, "CAN" + aux1 + "OnOff")).Checked)
+            if (((ComboBox)FindControl(this, "CAN" + slot + "Value")).SelectedItem.ToString() == "Manual_Enc" && ((CheckBox)FindControl(this, "CAN" + slot + "OnOff")).Checked)
             {
-                ((TextBox)FindControl(this, "CAN" + aux1 + "IDTxt")).Visible = false;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "D0Txt")).Visible = false;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "D1Txt")).Visible = false;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "D2Txt")).Visible = false;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "D3Txt")).Visible = false;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "MaskTxt")).Visible = false;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "ATxt")).Visible = false;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "BTxt")).Visible = false;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "CTxt")).Visible = false;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "DTxt")).Visible = false;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "CFTxt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "ANTxt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "TRTxt")).Visible = true;
-                ((TextBox)FindControl(this, "CAN" + aux1 + "Enc")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "IDTxt")).Visible = false;
+                ((TextBox)FindControl(this, "CAN" + slot + "D0Txt")).Visible = false;
+                ((TextBox)FindControl(this, "CAN" + slot + "D1Txt")).Visible = false;
+                ((TextBox)FindControl(this, "CAN" + slot + "D2Txt")).Visible = false;
+                ((TextBox)FindControl(this, "CAN" + slot + "D3Txt")).Visible = false;
+                ((TextBox)FindControl(this, "CAN" + slot + "MaskTxt")).Visible = false;
+                ((TextBox)FindControl(this, "CAN" + slot + "ATxt")).Visible = false;
+                ((TextBox)FindControl(this, "CAN" + slot + "BTxt")).Visible = false;
+                ((TextBox)FindControl(this, "CAN" + slot + "CTxt")).Visible = false;
+                ((TextBox)FindControl(this, "CAN" + slot + "DTxt")).Visible = false;
+                ((TextBox)FindControl(this, "CAN" + slot + "CFTxt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "ANTxt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "TRTxt")).Visible = true;
+                ((TextBox)FindControl(this, "CAN" + slot + "Enc")).Visible = true;
             }
         }
 

@@ -114,19 +114,19 @@ namespace zalsaZo.GeoFences
             foreach (IDE.Controls.XPTable.Models.Row georow in geoTableModel.Rows)
             {
                 outstr += georow.Cells[0].Text + ",";
-                foreach (string tra in georow.Cells[2].Text.Split(new char[] { ';' }))
+                foreach (string point in georow.Cells[2].Text.Split(new char[] { ';' }))
                 {
-                    if (tra.Length > 0)
+                    if (point.Length > 0)
                     {
                         // Coordinates are parsed with invariant culture, so the decimal separator
                         // must be '.' whatever the system locale is.
-                        double latd = Convert.ToDouble(tra.Split(new char[] { ',' })[0], System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
+                        double latd = Convert.ToDouble(point.Split(new char[] { ',' })[0], System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
                         // Scales degrees so that 180 maps to 2^31: 45.0 gives 536870912 and -90.0
                         // gives -1073741824. Exactly 180.0 gives 2147483648, one past
                         // int.MaxValue, so checked throws OverflowException rather than wrapping
                         // to a negative value.
                         int lat = checked((int)(latd * 2147483648.0 / 180));
-                        double lngd = Convert.ToDouble(tra.Split(new char[] { ',' })[1], System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
+                        double lngd = Convert.ToDouble(point.Split(new char[] { ',' })[1], System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
                         int lng = checked((int)(lngd * 2147483648.0 / 180));
                         outstr += lat.ToString() + " " + lng.ToString() + ";";
                     }
@@ -162,13 +162,13 @@ namespace zalsaZo.GeoFences
                 // the low two bytes of the int are written, little-endian on the usual platforms.
                 ms.Write(BitConverter.GetBytes(georow.Cells[2].Text.Split(new char[] { ';' }).Length-1), 0, 2);
 
-                foreach (string tra in georow.Cells[2].Text.Split(new char[] { ';' }))
+                foreach (string point in georow.Cells[2].Text.Split(new char[] { ';' }))
                 {
-                    if (tra.Length > 0)
+                    if (point.Length > 0)
                     {
-                        double latd = Convert.ToDouble(tra.Split(new char[] { ',' })[0], System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
+                        double latd = Convert.ToDouble(point.Split(new char[] { ',' })[0], System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
                         int lat = checked((int)(latd * 2147483648.0 / 180));
-                        double lngd = Convert.ToDouble(tra.Split(new char[] { ',' })[1], System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
+                        double lngd = Convert.ToDouble(point.Split(new char[] { ',' })[1], System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
                         int lng = checked((int)(lngd * 2147483648.0 / 180));
                         ms.Write(BitConverter.GetBytes(lat), 0, 4);
                         ms.Write(BitConverter.GetBytes(lng), 0, 4);

@@ -68,8 +68,8 @@ namespace zalsaZo.WiredConnection
                 }));
                 if(!writing)
                 zalsaZo._Zalsazo.AppendTextCmd("", true);
-                bool l = true;
-                while (l)
+                bool waitingForListEnd = true;
+                while (waitingForListEnd)
                 {
                     string indata = _serialPort.ReadExisting();
                     if (indata.Contains("Wrong PASSWORD"))
@@ -132,7 +132,7 @@ namespace zalsaZo.WiredConnection
                     }
                     else if(CountConnectLoop > 5)
                     {
-                        l = false;
+                        waitingForListEnd = false;
                         Disconnect();
                         MessageBox.Show("Trying to connect failed");
                     }
