@@ -43,31 +43,31 @@ namespace zalsaZo
                 if (s.StartsWith("Disabled"))
                 {
                     // Appended in decimal, which reads the same as hex because the value is 0.
-                    value += Convert.ToUInt16(AGFsList["Disabled"]);
+                    value += AGFsList["Disabled"];
                 }
                 else if (s.StartsWith("Ignition"))
                 {
-                    value += (Convert.ToUInt16(AGFsList["Ignition"]) + Convert.ToUInt16(AGFsADList[s.Substring(9).Trim()])).ToString("X");
+                    value += (AGFsList["Ignition"] + AGFsADList[s.Substring(9).Trim()]).ToString("X");
                 }
                 else if (s.StartsWith("Analog"))
                 {
                     // The channel is a single digit right after "Analog ", moved into bits 4-7.
                     // For example, "Analog 2 High/Low" gives 0x200 + 0x20 + 0x1 = "221".
-                    value += (Convert.ToUInt16(AGFsList["Analog"]) + (Convert.ToUInt16(s.Substring(7, 1)) << 4) + Convert.ToUInt16(AGFsADList[s.Substring(9).Trim()])).ToString("X");
+                    value += (AGFsList["Analog"] + (Convert.ToUInt16(s.Substring(7, 1)) << 4) + AGFsADList[s.Substring(9).Trim()]).ToString("X");
                 }
                 else if (s.StartsWith("Digital"))
                 {
                     // Same layout as Analog, shifted by one character for the longer prefix. For
                     // example, "Digital 3 Low/High" gives "330".
-                    value += (Convert.ToUInt16(AGFsList["Digital"]) + (Convert.ToUInt16(s.Substring(8, 1)) << 4) + Convert.ToUInt16(AGFsADList[s.Substring(10).Trim()])).ToString("X");
+                    value += (AGFsList["Digital"] + (Convert.ToUInt16(s.Substring(8, 1)) << 4) + AGFsADList[s.Substring(10).Trim()]).ToString("X");
                 }
                 else if (s.StartsWith("Driver ID"))
                 {
-                    value += (Convert.ToUInt16(AGFsList["Driver ID"]) + Convert.ToUInt16(AGFsIDList[s.Substring(10).Trim()])).ToString("X");
+                    value += (AGFsList["Driver ID"] + AGFsIDList[s.Substring(10).Trim()]).ToString("X");
                 }
                 else if (s.StartsWith("Frequency"))
                 {
-                    value += (Convert.ToUInt16(AGFsList["Frequency"]) + Convert.ToUInt16(AGFsADList[s.Substring(10).Trim()])).ToString("X");
+                    value += (AGFsList["Frequency"] + AGFsADList[s.Substring(10).Trim()]).ToString("X");
                 }
 
                 // Every segment adds a comma, even one that matches no type, so code positions

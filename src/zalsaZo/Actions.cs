@@ -48,43 +48,43 @@ namespace zalsaZo
         // 2" gives 0x200 + 2 = 0x202.
         if (t.StartsWith("Disable Output"))
         {
-          tmp[cnt] = (ushort)(Convert.ToUInt16(ActionsList["Disable Output"]) + Convert.ToUInt16(t.Substring(15)));
+          tmp[cnt] = (ushort)(ActionsList["Disable Output"] + Convert.ToUInt16(t.Substring(15)));
         }
         else
         if (t.StartsWith("Enable Output"))
         {
-          tmp[cnt] = (ushort)(Convert.ToUInt16(ActionsList["Enable Output"]) + Convert.ToUInt16(t.Substring(14)));
+          tmp[cnt] = (ushort)(ActionsList["Enable Output"] + Convert.ToUInt16(t.Substring(14)));
         }
         else
         if (t.StartsWith("Enable Out on 2s"))
         {
-          tmp[cnt] = (ushort)(Convert.ToUInt16(ActionsList["Enable Out on 2s"]) + Convert.ToUInt16(t.Substring(17)));
+          tmp[cnt] = (ushort)(ActionsList["Enable Out on 2s"] + Convert.ToUInt16(t.Substring(17)));
         }
         else
         if (t.StartsWith("Toggle Output"))
         {
-          tmp[cnt] = (ushort)(Convert.ToUInt16(ActionsList["Toggle Output"]) + Convert.ToUInt16(t.Substring(14)));
+          tmp[cnt] = (ushort)(ActionsList["Toggle Output"] + Convert.ToUInt16(t.Substring(14)));
         }
         else
         if (t.StartsWith("Select Filter"))
         {
-          tmp[cnt] = (ushort)(Convert.ToUInt16(ActionsList["Select Filter"]) + Convert.ToUInt16(t.Substring(14)));
+          tmp[cnt] = (ushort)(ActionsList["Select Filter"] + Convert.ToUInt16(t.Substring(14)));
         }
         else
         if (t.StartsWith("Do Action Group"))
         {
-          tmp[cnt] = (ushort)(Convert.ToUInt16(ActionsList["Do Action Group"]) + Convert.ToUInt16(t.Substring(16)));
+          tmp[cnt] = (ushort)(ActionsList["Do Action Group"] + Convert.ToUInt16(t.Substring(16)));
         }
         else
         if (t.StartsWith("Send SMS"))
         {
           if (t.Substring(9) == "Service Phone")
           {
-            tmp[cnt] = Convert.ToUInt16(ActionsList["Send SMS"]);
+            tmp[cnt] = ActionsList["Send SMS"];
           }
           else
           {
-            tmp[cnt] = (ushort)(Convert.ToUInt16(ActionsList["Send SMS"]) + 1);
+            tmp[cnt] = (ushort)(ActionsList["Send SMS"] + 1);
           }
         }
         else
@@ -92,11 +92,11 @@ namespace zalsaZo
         {
           if (t.Substring(5) == "Service Phone")
           {
-            tmp[cnt] = Convert.ToUInt16(ActionsList["Call"]);
+            tmp[cnt] = ActionsList["Call"];
           }
           else
           {
-            tmp[cnt] = (ushort)(Convert.ToUInt16(ActionsList["Call"]) + 1);
+            tmp[cnt] = (ushort)(ActionsList["Call"] + 1);
           }
         }
         else
@@ -126,32 +126,32 @@ namespace zalsaZo
       {
         if (t.StartsWith("Disable Output"))
         {
-          tmp += (Convert.ToUInt16(ActionsList["Disable Output"]) + Convert.ToUInt16(t.Substring(15))).ToString("X");
+          tmp += (ActionsList["Disable Output"] + Convert.ToUInt16(t.Substring(15))).ToString("X");
         }
         else
         if (t.StartsWith("Enable Output"))
         {
-          tmp += (Convert.ToUInt16(ActionsList["Enable Output"]) + Convert.ToUInt16(t.Substring(14))).ToString("X");
+          tmp += (ActionsList["Enable Output"] + Convert.ToUInt16(t.Substring(14))).ToString("X");
         }
         else
         if (t.StartsWith("Enable Out on 2s"))
         {
-          tmp += (Convert.ToUInt16(ActionsList["Enable Out on 2s"]) + Convert.ToUInt16(t.Substring(17))).ToString("X");
+          tmp += (ActionsList["Enable Out on 2s"] + Convert.ToUInt16(t.Substring(17))).ToString("X");
         }
         else
         if (t.StartsWith("Toggle Output"))
         {
-          tmp += (Convert.ToUInt16(ActionsList["Toggle Output"]) + Convert.ToUInt16(t.Substring(14))).ToString("X");
+          tmp += (ActionsList["Toggle Output"] + Convert.ToUInt16(t.Substring(14))).ToString("X");
         }
         else
         if (t.StartsWith("Select Filter"))
         {
-          tmp += (Convert.ToUInt16(ActionsList["Select Filter"]) + Convert.ToUInt16(t.Substring(14))).ToString("X");
+          tmp += (ActionsList["Select Filter"] + Convert.ToUInt16(t.Substring(14))).ToString("X");
         }
         else
         if (t.StartsWith("Do Action Group"))
         {
-          tmp += (Convert.ToUInt16(ActionsList["Do Action Group"]) + Convert.ToUInt16(t.Substring(16))).ToString("X");
+          tmp += (ActionsList["Do Action Group"] + Convert.ToUInt16(t.Substring(16))).ToString("X");
         }
         else
         if (t.StartsWith("Empty"))

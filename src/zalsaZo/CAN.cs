@@ -288,7 +288,7 @@ namespace zalsaZo
             CANData canData = new CANData();
             // Init must run before any other member, because every lookup reads xmlDoc and it
             // stays null until this parse.
-            xmlDoc = XDocument.Parse((string)canData.getData());
+            xmlDoc = XDocument.Parse(canData.getData());
 
             //Merge with user added CAN data
             if(File.Exists(".\\UserCAN.xml"))

@@ -58,17 +58,17 @@ namespace zalsaZo
                 if (str.StartsWith("OR"))
                 {
                     // ToString("X") does not pad, so OR is written as "0" and AND as "1".
-                    convertedStr += Convert.ToUInt16(Ewents.EwentsList["OR"]).ToString("X");
+                    convertedStr += Ewents.EwentsList["OR"].ToString("X");
                 }
                 else if (str.StartsWith("AND"))
                 {
-                    convertedStr += Convert.ToUInt16(Ewents.EwentsList["AND"]).ToString("X");
+                    convertedStr += Ewents.EwentsList["AND"].ToString("X");
                 }
                 else if (str.StartsWith("Ignition"))
                 {
                     // Substring(9) skips "Ignition " and expects "Low" or "High". Any other word
                     // makes the dictionary lookup throw KeyNotFoundException.
-                    convertedStr += (Convert.ToUInt16(Ewents.EwentsList["Ignition"]) + Convert.ToUInt16(Ewents.EwentsADList[str.Substring(9).Trim()])).ToString("X");
+                    convertedStr += (Ewents.EwentsList["Ignition"] + Ewents.EwentsADList[str.Substring(9).Trim()]).ToString("X");
                 }
                 else if (str.StartsWith("Analog"))
                 {
@@ -76,51 +76,51 @@ namespace zalsaZo
                     // nibble, and the level word is added as bit 0. For example, "Analog 2 High"
                     // gives 0x0200 + 0x20 + 1 = 0x221, written "221". Only channels 0 to 9 fit in
                     // one character.
-                    convertedStr += (Convert.ToUInt16(Ewents.EwentsList["Analog"]) + (Convert.ToUInt16(str.Substring(7, 1)) << 4) + Convert.ToUInt16(Ewents.EwentsADList[str.Substring(9).Trim()])).ToString("X");
+                    convertedStr += (Ewents.EwentsList["Analog"] + (Convert.ToUInt16(str.Substring(7, 1)) << 4) + Ewents.EwentsADList[str.Substring(9).Trim()]).ToString("X");
                 }
                 else if (str.StartsWith("Digital"))
                 {
-                    convertedStr += (Convert.ToUInt16(Ewents.EwentsList["Digital"]) + (Convert.ToUInt16(str.Substring(8, 1)) << 4) + Convert.ToUInt16(Ewents.EwentsADList[str.Substring(10).Trim()])).ToString("X");
+                    convertedStr += (Ewents.EwentsList["Digital"] + (Convert.ToUInt16(str.Substring(8, 1)) << 4) + Ewents.EwentsADList[str.Substring(10).Trim()]).ToString("X");
                 }
                 else if (str.StartsWith("Movement"))
                 {
-                    convertedStr += Convert.ToUInt16(Ewents.EwentsList["Movement"]).ToString("X");
+                    convertedStr += Ewents.EwentsList["Movement"].ToString("X");
                 }
                 else if (str.StartsWith("Driver ID"))
                 {
-                    convertedStr += (Convert.ToUInt16(Ewents.EwentsList["Driver ID"]) + Convert.ToUInt16(Ewents.EwentsIDList[str.Substring(10).Trim()])).ToString("X");
+                    convertedStr += (Ewents.EwentsList["Driver ID"] + Ewents.EwentsIDList[str.Substring(10).Trim()]).ToString("X");
                 }
                 else if (str.StartsWith("AutoGeofencing"))
                 {
-                    convertedStr += Convert.ToUInt16(Ewents.EwentsList["AutoGeofencing"]).ToString("X");
+                    convertedStr += Ewents.EwentsList["AutoGeofencing"].ToString("X");
                 }
                 else if (str.StartsWith("Frequency"))
                 {
-                    convertedStr += (Convert.ToUInt16(Ewents.EwentsList["Frequency"]) + Convert.ToUInt16(Ewents.EwentsADList[str.Substring(10).Trim()])).ToString("X");
+                    convertedStr += (Ewents.EwentsList["Frequency"] + Ewents.EwentsADList[str.Substring(10).Trim()]).ToString("X");
                 }
                 else if (str.StartsWith("CAN"))
                 {
                     // "CAN n Low/High" uses the same layout as Analog: group 0x0800, channel in
                     // bits 4–7, level in bit 0.
-                    convertedStr += (Convert.ToUInt16(Ewents.EwentsList["CAN"]) + (Convert.ToUInt16(str.Substring(4, 1)) << 4) + Convert.ToUInt16(Ewents.EwentsADList[str.Substring(6).Trim()])).ToString("X");
+                    convertedStr += (Ewents.EwentsList["CAN"] + (Convert.ToUInt16(str.Substring(4, 1)) << 4) + Ewents.EwentsADList[str.Substring(6).Trim()]).ToString("X");
                 }
                 else if (str.StartsWith("No Drone"))
                 {
-                    convertedStr += Convert.ToUInt16(Ewents.EwentsList["No Drone"]).ToString("X");
+                    convertedStr += Ewents.EwentsList["No Drone"].ToString("X");
                 }
                 else if (str.StartsWith("Eco Driving Event"))
                 {
-                    convertedStr += Convert.ToUInt16(Ewents.EwentsList["Eco Driving Event"]).ToString("X");
+                    convertedStr += Ewents.EwentsList["Eco Driving Event"].ToString("X");
                 }
                 else if (str.StartsWith("Low Speed Threshold"))
                 {
-                    convertedStr += Convert.ToUInt16(Ewents.EwentsList["Low Speed Threshold"]).ToString("X");
+                    convertedStr += Ewents.EwentsList["Low Speed Threshold"].ToString("X");
                 }
                 else if (str.StartsWith("High Speed Threshold"))
                 {
                     // Substring(21) skips "High Speed Threshold " and adds the level bit, so "High
                     // Speed Threshold High" gives 0x131.
-                    convertedStr += (Convert.ToUInt16(Ewents.EwentsList["High Speed Threshold"]) + Convert.ToUInt16(Ewents.EwentsADList[str.Substring(21).Trim()])).ToString("X");
+                    convertedStr += (Ewents.EwentsList["High Speed Threshold"] + Ewents.EwentsADList[str.Substring(21).Trim()]).ToString("X");
                 }
 
 

@@ -207,7 +207,7 @@ namespace zalsaZo
             if (CarBrand.SelectedItem != null && CarModel.SelectedItem != null
                                                && !string.IsNullOrEmpty(CarBrand.SelectedItem.ToString())
                                                && !string.IsNullOrEmpty(CarModel.SelectedItem.ToString())
-                                               && ((CANOnOffCmb.SelectedIndex != (int)CAN.getCANType
+                                               && ((CANOnOffCmb.SelectedIndex != CAN.getCANType
                                                     (CarBrand.SelectedItem.ToString(),
                                                         CarModel.SelectedItem.ToString()))))
             {

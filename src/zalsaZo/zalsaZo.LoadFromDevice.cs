@@ -125,7 +125,7 @@ namespace zalsaZo
                                                 // one. Convert.ToByte throws on values over 255 or
                                                 // on non-numeric text.
                                                 this.FaultCodesCmb.SelectedIndex = 0;
-                                                this.FaultCodesCmb.SelectedIndex = (int)Convert.ToByte(keyValuePair.Value);
+                                                this.FaultCodesCmb.SelectedIndex = Convert.ToByte(keyValuePair.Value);
                                             }
                                             catch
                                             {
@@ -165,15 +165,15 @@ namespace zalsaZo
                                         // the combo stays at index 0.
                                         case 13:
                                             this.ConnectionTypeCmb.SelectedIndex = 0;
-                                            this.ConnectionTypeCmb.SelectedIndex = (int)Convert.ToByte(keyValuePair.Value);
+                                            this.ConnectionTypeCmb.SelectedIndex = Convert.ToByte(keyValuePair.Value);
                                             break;
                                         case 14:
                                             this.AutoCloseConnectionCmb.SelectedIndex = 0;
-                                            this.AutoCloseConnectionCmb.SelectedIndex = (int)Convert.ToByte(keyValuePair.Value);
+                                            this.AutoCloseConnectionCmb.SelectedIndex = Convert.ToByte(keyValuePair.Value);
                                             break;
                                         case 15:
                                             this.CodingTypeCmb.SelectedIndex = 0;
-                                            this.CodingTypeCmb.SelectedIndex = (int)Convert.ToByte(keyValuePair.Value);
+                                            this.CodingTypeCmb.SelectedIndex = Convert.ToByte(keyValuePair.Value);
                                             break;
                                         // Field 0 selects the eco mode. Fields 1 to 6 hold the eco
                                         // values and 7 to 9 the eco events, ten fields in all.
@@ -191,7 +191,7 @@ namespace zalsaZo
                                                 this.EcoEvnt2Txt.Text = string.Empty;
                                                 this.EcoEvnt3Txt.Text = string.Empty;
                                                 fields = keyValuePair.Value.Split(',');
-                                                this.EcoModeCmb.SelectedIndex = (int)Convert.ToByte(fields[0]);
+                                                this.EcoModeCmb.SelectedIndex = Convert.ToByte(fields[0]);
                                                 this.Eco1Txt.Text = fields[1];
                                                 this.Eco2Txt.Text = fields[2];
                                                 this.Eco3Txt.Text = fields[3];
@@ -250,7 +250,7 @@ namespace zalsaZo
                                             // If field 0 fails to parse, sensorTypeCode stays 0 and the slot
                                             // is shown as type index 0. The retry in the catch
                                             // repeats the same call.
-                                            sensorTypeCode = (byte)0;
+                                            sensorTypeCode = 0;
                                             try
                                             {
                                                 sensorTypeCode = Convert.ToByte(fields[0], 16);
@@ -361,7 +361,7 @@ namespace zalsaZo
                                                 this.ExtenCfgCmb.SelectedIndex = 0;
                                                 this.Exten2CfgTxt.Text = string.Empty;
                                                 fields = keyValuePair.Value.Split(',');
-                                                this.ExtenCfgCmb.SelectedIndex = (int)Convert.ToByte(fields[0]);
+                                                this.ExtenCfgCmb.SelectedIndex = Convert.ToByte(fields[0]);
                                                 this.Exten2CfgTxt.Text = fields[1];
                                             }
                                             catch
@@ -375,8 +375,8 @@ namespace zalsaZo
                                                 this.TpmsModeCmb.SelectedIndex = 0;
                                                 this.TpmsParamTxt.Text = string.Empty;
                                                 fields = keyValuePair.Value.Split(',');
-                                                this.TpmsWheelsCmb.SelectedIndex = (int)Convert.ToByte(fields[0]);
-                                                this.TpmsModeCmb.SelectedIndex = (int)Convert.ToByte(fields[1]);
+                                                this.TpmsWheelsCmb.SelectedIndex = Convert.ToByte(fields[0]);
+                                                this.TpmsModeCmb.SelectedIndex = Convert.ToByte(fields[1]);
                                                 this.TpmsParamTxt.Text = fields[2];
                                             }
                                             catch
@@ -398,8 +398,8 @@ namespace zalsaZo
                                             // and a later SelectedItem.ToString() in the channel
                                             // cases then throws. The car comes first: its
                                             // defaults must not replace the CAN type and speed read.
-                                            this.CarBrand.SelectedItem = (object)CAN.getBrand(fields[2]);
-                                            this.CarModel.SelectedItem = (object)CAN.getModel(fields[2]);
+                                            this.CarBrand.SelectedItem = CAN.getBrand(fields[2]);
+                                            this.CarModel.SelectedItem = CAN.getModel(fields[2]);
 
                                             // Field 0 may be hex with a "0x" prefix or decimal. A
                                             // field shorter than two characters makes Substring
@@ -478,7 +478,7 @@ namespace zalsaZo
                                                 // Needs CarBrand and CarModel already selected by
                                                 // parameter 34. Otherwise the ToString on a null
                                                 // selection throws after the text boxes are filled.
-                                                this.CAN0Value.SelectedItem = (object)CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
+                                                this.CAN0Value.SelectedItem = CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
                                                 break;
                                             }
                                             this.CAN0Value.SelectedIndex = 0;
@@ -533,7 +533,7 @@ namespace zalsaZo
                                                 this.CAN1CFTxt.Text = fields[2];
                                                 this.CAN1ANTxt.Text = fields[3];
                                                 this.CAN1TRTxt.Text = fields[4];
-                                                this.CAN1Value.SelectedItem = (object)CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
+                                                this.CAN1Value.SelectedItem = CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
                                                 break;
                                             }
                                             this.CAN1Value.SelectedIndex = 0;
@@ -585,7 +585,7 @@ namespace zalsaZo
                                                 this.CAN2CFTxt.Text = fields[2];
                                                 this.CAN2ANTxt.Text = fields[3];
                                                 this.CAN2TRTxt.Text = fields[4];
-                                                this.CAN2Value.SelectedItem = (object)CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
+                                                this.CAN2Value.SelectedItem = CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
                                                 break;
                                             }
                                             this.CAN2Value.SelectedIndex = 0;
@@ -637,7 +637,7 @@ namespace zalsaZo
                                                 this.CAN3CFTxt.Text = fields[2];
                                                 this.CAN3ANTxt.Text = fields[3];
                                                 this.CAN3TRTxt.Text = fields[4];
-                                                this.CAN3Value.SelectedItem = (object)CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
+                                                this.CAN3Value.SelectedItem = CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
                                                 break;
                                             }
                                             this.CAN3Value.SelectedIndex = 0;
@@ -692,7 +692,7 @@ namespace zalsaZo
                                                 this.CAN4CFTxt.Text = fields[2];
                                                 this.CAN4ANTxt.Text = fields[3];
                                                 this.CAN4TRTxt.Text = fields[4];
-                                                this.CAN4Value.SelectedItem = (object)CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
+                                                this.CAN4Value.SelectedItem = CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
                                                 break;
                                             }
                                             this.CAN4Value.SelectedIndex = 0;
@@ -744,7 +744,7 @@ namespace zalsaZo
                                                 this.CAN5CFTxt.Text = fields[2];
                                                 this.CAN5ANTxt.Text = fields[3];
                                                 this.CAN5TRTxt.Text = fields[4];
-                                                this.CAN5Value.SelectedItem = (object)CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
+                                                this.CAN5Value.SelectedItem = CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
                                                 break;
                                             }
                                             this.CAN5Value.SelectedIndex = 0;
@@ -796,7 +796,7 @@ namespace zalsaZo
                                                 this.CAN6CFTxt.Text = fields[2];
                                                 this.CAN6ANTxt.Text = fields[3];
                                                 this.CAN6TRTxt.Text = fields[4];
-                                                this.CAN6Value.SelectedItem = (object)CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
+                                                this.CAN6Value.SelectedItem = CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
                                                 break;
                                             }
                                             this.CAN6Value.SelectedIndex = 0;
@@ -848,7 +848,7 @@ namespace zalsaZo
                                                 this.CAN7CFTxt.Text = fields[2];
                                                 this.CAN7ANTxt.Text = fields[3];
                                                 this.CAN7TRTxt.Text = fields[4];
-                                                this.CAN7Value.SelectedItem = (object)CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
+                                                this.CAN7Value.SelectedItem = CAN.getParameterName(this.CarBrand.SelectedItem.ToString(), this.CarModel.SelectedItem.ToString(), fields[1]);
                                                 break;
                                             }
                                             this.CAN7Value.SelectedIndex = 0;
@@ -920,7 +920,7 @@ namespace zalsaZo
                                                 fields = keyValuePair.Value.Split(',');
                                                 this.DKeyTimeoutTxt.Text = fields[0];
                                                 // Any positive number in field 1 counts as enabled.
-                                                if (fields[1] != null && (int)Convert.ToInt32(fields[1]) > 0)
+                                                if (fields[1] != null && Convert.ToInt32(fields[1]) > 0)
                                                 {
                                                     dkeyAllCb.Checked = true;
                                                 }
@@ -928,15 +928,15 @@ namespace zalsaZo
                                                     dkeyAllCb.Checked = false;
                                                 }
                                                 if (fields[2] != null)
-                                                    this.DKeyFromiBeacon.Checked = Convert.ToBoolean((int)Convert.ToInt16(fields[2]));
+                                                    this.DKeyFromiBeacon.Checked = Convert.ToBoolean(Convert.ToInt16(fields[2]));
                                                 if (fields[3] != null)
-                                                    this.iPkeyOn.Checked = Convert.ToBoolean((int)Convert.ToInt16(fields[3]));
+                                                    this.iPkeyOn.Checked = Convert.ToBoolean(Convert.ToInt16(fields[3]));
                                                 if (fields[4] != null)
-                                                    this.iFmiOn.Checked = Convert.ToBoolean((int)Convert.ToInt16(fields[4]));
+                                                    this.iFmiOn.Checked = Convert.ToBoolean(Convert.ToInt16(fields[4]));
                                                 if (fields[5] != null)
-                                                    this.iTachoOn.Checked = Convert.ToBoolean((int)Convert.ToInt16(fields[5]));
+                                                    this.iTachoOn.Checked = Convert.ToBoolean(Convert.ToInt16(fields[5]));
                                                 if (fields[6] != null)
-                                                    this.NrIDsCmb.SelectedIndex = (int)Convert.ToByte(fields[6]) - 1;
+                                                    this.NrIDsCmb.SelectedIndex = Convert.ToByte(fields[6]) - 1;
                                             }
                                             catch
                                             {
@@ -995,7 +995,7 @@ namespace zalsaZo
                                                 // 14 fill Par0 to Par13. A shorter list fills what
                                                 // is present and stops.
                                                 fields = keyValuePair.Value.Split(',');
-                                                ((ComboBox)this.GPSTab.Controls["Filter" + (keyValuePair.Key.Number - 50).ToString() + "Type"]).SelectedIndex = (int)Convert.ToInt16(fields[0]);
+                                                ((ComboBox)this.GPSTab.Controls["Filter" + (keyValuePair.Key.Number - 50).ToString() + "Type"]).SelectedIndex = Convert.ToInt16(fields[0]);
                                                 this.GPSTab.Controls["Filter" + (keyValuePair.Key.Number - 50).ToString() + "Par" + 0.ToString() + "Txt"].Text = fields[1];
                                                 this.GPSTab.Controls["Filter" + (keyValuePair.Key.Number - 50).ToString() + "Par" + 1.ToString() + "Txt"].Text = fields[2];
                                                 this.GPSTab.Controls["Filter" + (keyValuePair.Key.Number - 50).ToString() + "Par" + 2.ToString() + "Txt"].Text = fields[3];
@@ -1030,8 +1030,8 @@ namespace zalsaZo
                                                 this.GPSRestartPar.Text = string.Empty;
                                                 fields = keyValuePair.Value.Split(',');
                                                 this.odometerPar.Text = fields[0];
-                                                this.HRSpeedParCmb.SelectedIndex = (int)Convert.ToByte(fields[1]);
-                                                this.AGPSParCmb.SelectedIndex = (int)Convert.ToByte(fields[2]);
+                                                this.HRSpeedParCmb.SelectedIndex = Convert.ToByte(fields[1]);
+                                                this.AGPSParCmb.SelectedIndex = Convert.ToByte(fields[2]);
                                                 this.JammingPar.Text = fields[3];
                                                 this.GPSRestartPar.Text = fields[4];
                                             }
@@ -1064,13 +1064,13 @@ namespace zalsaZo
                                             goto default;
                                         case 68:
                                             this.FlagTELcmb.SelectedIndex = 0;
-                                            this.FlagTELcmb.SelectedIndex = (int)Convert.ToByte(keyValuePair.Value);
+                                            this.FlagTELcmb.SelectedIndex = Convert.ToByte(keyValuePair.Value);
                                             break;
                                         case 69:
                                             goto default;
                                         case 70:
                                             this.EventTELcmb.SelectedIndex = 0;
-                                            this.EventTELcmb.SelectedIndex = (int)Convert.ToByte(keyValuePair.Value);
+                                            this.EventTELcmb.SelectedIndex = Convert.ToByte(keyValuePair.Value);
                                             break;
                                         case 71:
                                             try
@@ -1085,7 +1085,7 @@ namespace zalsaZo
                                             goto default;
                                         case 73:
                                             this.FilterCfgCmb.SelectedIndex = 0;
-                                            this.FilterCfgCmb.SelectedIndex = (int)Convert.ToByte(keyValuePair.Value);
+                                            this.FilterCfgCmb.SelectedIndex = Convert.ToByte(keyValuePair.Value);
                                             break;
                                         case 74:
                                         case 75:
@@ -1162,10 +1162,10 @@ namespace zalsaZo
                                                 this.SleepPar5Txt.Text = string.Empty;
                                                 fields = keyValuePair.Value.Split(',');
                                                 this.SleepPar0Txt.Text = fields[0];
-                                                this.SleepPar1Cmb.SelectedIndex = (int)Convert.ToByte(fields[1]);
-                                                this.SleepPar2Cmb.SelectedIndex = (int)Convert.ToByte(fields[2]);
-                                                this.SleepPar3Cmb.SelectedIndex = (int)Convert.ToByte(fields[3]);
-                                                this.SleepPar4Cmb.SelectedIndex = (int)Convert.ToByte(fields[4]);
+                                                this.SleepPar1Cmb.SelectedIndex = Convert.ToByte(fields[1]);
+                                                this.SleepPar2Cmb.SelectedIndex = Convert.ToByte(fields[2]);
+                                                this.SleepPar3Cmb.SelectedIndex = Convert.ToByte(fields[3]);
+                                                this.SleepPar4Cmb.SelectedIndex = Convert.ToByte(fields[4]);
                                                 this.SleepPar5Txt.Text = fields[5];
                                             }
                                             catch
@@ -1294,7 +1294,7 @@ namespace zalsaZo
                                                 this.PulseCmb.SelectedIndex = 0;
                                                 this.PulseTxt.Text = string.Empty;
                                                 fields = keyValuePair.Value.Split(',');
-                                                this.PulseCmb.SelectedIndex = (int)Convert.ToByte(fields[0]);
+                                                this.PulseCmb.SelectedIndex = Convert.ToByte(fields[0]);
                                                 this.PulseTxt.Text = fields[1];
                                             }
                                             catch

@@ -145,7 +145,7 @@ namespace zalsaZo
                                 {
                                     Invoke((MethodInvoker)delegate
                                     {
-                                        ((CheckBox)control).Checked = ((val.Value == "1") ? true : false);
+                                        ((CheckBox)control).Checked = (val.Value == "1");
                                     });
                                     continue;
                                 }
@@ -172,7 +172,7 @@ namespace zalsaZo
                             {
                                 if (GSMGPRSTab.Controls[val.Key] is CheckBox)
                                 {
-                                    ((CheckBox)GSMGPRSTab.Controls[val.Key]).Checked = ((val.Value == "1") ? true : false);
+                                    ((CheckBox)GSMGPRSTab.Controls[val.Key]).Checked = (val.Value == "1");
                                 }
                                 else if (GSMGPRSTab.Controls[val.Key] is System.Windows.Forms.ComboBox)
                                 {
@@ -229,7 +229,7 @@ namespace zalsaZo
                                 {
                                     if (GPSTab.Controls[val.Key] is CheckBox)
                                     {
-                                        ((CheckBox)GPSTab.Controls[val.Key]).Checked = ((val.Value == "1") ? true : false);
+                                        ((CheckBox)GPSTab.Controls[val.Key]).Checked = (val.Value == "1");
                                     }
                                     else if (GPSTab.Controls[val.Key] is System.Windows.Forms.ComboBox)
                                     {
@@ -299,7 +299,7 @@ namespace zalsaZo
                                         }
                                         else if (InputsTab.Controls[val.Key] is CheckBox)
                                         {
-                                            ((CheckBox)InputsTab.Controls[val.Key]).Checked = ((val.Value == "1") ? true : false);
+                                            ((CheckBox)InputsTab.Controls[val.Key]).Checked = (val.Value == "1");
                                         }
                                         else if (InputsTab.Controls[val.Key] is System.Windows.Forms.ComboBox)
                                         {
@@ -324,7 +324,7 @@ namespace zalsaZo
                                         {
                                             if (SensorsTab.Controls[val.Key] is CheckBox)
                                             {
-                                                ((CheckBox)SensorsTab.Controls[val.Key]).Checked = ((val.Value == "1") ? true : false);
+                                                ((CheckBox)SensorsTab.Controls[val.Key]).Checked = (val.Value == "1");
                                                 continue;
                                             }
                                             if (SensorsTab.Controls[val.Key] is System.Windows.Forms.ComboBox)
@@ -395,7 +395,7 @@ namespace zalsaZo
                                         {
                                             if (CANTab.Controls[val.Key] is CheckBox)
                                             {
-                                                ((CheckBox)CANTab.Controls[val.Key]).Checked = ((val.Value == "1") ? true : false);
+                                                ((CheckBox)CANTab.Controls[val.Key]).Checked = (val.Value == "1");
                                             }
                                             else if (CANTab.Controls[val.Key] is System.Windows.Forms.ComboBox)
                                             {
@@ -433,7 +433,7 @@ namespace zalsaZo
                                         {
                                             if (DriverIDTab.Controls[val.Key] is CheckBox)
                                             {
-                                                ((CheckBox)DriverIDTab.Controls[val.Key]).Checked = ((val.Value == "1") ? true : false);
+                                                ((CheckBox)DriverIDTab.Controls[val.Key]).Checked = (val.Value == "1");
                                             }
                                             else if (DriverIDTab.Controls[val.Key] is System.Windows.Forms.ComboBox)
                                             {
@@ -466,7 +466,7 @@ namespace zalsaZo
                                         {
                                             if (OpsTab.Controls[val.Key] is CheckBox)
                                             {
-                                                ((CheckBox)OpsTab.Controls[val.Key]).Checked = ((val.Value == "1") ? true : false);
+                                                ((CheckBox)OpsTab.Controls[val.Key]).Checked = (val.Value == "1");
                                             }
                                             else if (OpsTab.Controls[val.Key] is System.Windows.Forms.ComboBox)
                                             {
@@ -485,7 +485,7 @@ namespace zalsaZo
                                         {
                                             if (GeoFencesTab.Controls[val.Key] is CheckBox)
                                             {
-                                                ((CheckBox)GeoFencesTab.Controls[val.Key]).Checked = ((val.Value == "1") ? true : false);
+                                                ((CheckBox)GeoFencesTab.Controls[val.Key]).Checked = (val.Value == "1");
                                             }
                                             else if (GeoFencesTab.Controls[val.Key] is System.Windows.Forms.ComboBox)
                                             {
