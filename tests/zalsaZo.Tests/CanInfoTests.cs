@@ -11,7 +11,7 @@ using Xunit;
 
 namespace zalsaZo.Tests
 {
-    /// <summary>CAN tab (jobs 53-57) and Info tab (jobs 60-63).</summary>
+    /// <summary>CAN tab and Info tab.</summary>
     public class CanInfoTests
     {
         static T F<T>(string name) => Ui.Field<T>(name);

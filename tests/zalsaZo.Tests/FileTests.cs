@@ -109,7 +109,7 @@ namespace zalsaZo.Tests
         {
             Valid();
             Set(("DeviceNameTxt", "Truck 12"), ("Adc2SleepTreshold", "40"), ("EcoEvnt4Txt", "7"), ("GroupAction0Txt", "Enable Output 1;2 - GPRS"));
-            // Job 10: the "for Server" type, name ending .tcf.
+            // The "for Server" type, name ending .tcf.
             var tcf = Tmp(".tcf");
             Click("SaveToFileButton_Click", tcf, 2);
             var lines = File.ReadAllLines(tcf);
@@ -123,7 +123,7 @@ namespace zalsaZo.Tests
             Assert.Contains(".set ACT_GROUP0 101,2", lines);
             Assert.Equal("40", lines.Single(l => l.StartsWith(".set ADC2_CFG ")).Split(',')[6]);
 
-            // Job 11: the same type with a name of another extension writes the legacy script.
+            // The same type with a name of another extension writes the legacy script.
             var set = Tmp(".set");
             Click("SaveToFileButton_Click", set, 2);
             lines = File.ReadAllLines(set);
