@@ -147,12 +147,19 @@ namespace zalsaZo.Tests
         }
 
         [Fact]
-        public void ConnectGivesUpWhenTheDeviceSendsNoListing()
+        public void ConnectWaitsForTheListEndAndGivesUpWithoutIt()
         {
             Assert.Equal("Trying to connect failed", Login(Mute));
             Assert.False(PortOpen);
             Assert.False(Ui.Get(() => Ui.Form.Galvovio2Connected));
             Assert.Equal("Disconnected", Text("connectedLabel"));
+
+            // A listing whose end marker comes in two reads a second apart still connects.
+            Pty(temp + "/ttyE", temp + "/ttyF");
+            Start("python3", $"-c \"import os,time; fd=os.open('{temp}/ttyF',os.O_RDWR); os.read(fd,64); os.write(fd,b'DEV_NAME=Van 3\\r\\n!LIST'); time.sleep(1.5); os.write(fd,b'_END\\r\\n'); any(os.write(fd,b'booting\\r\\n') and time.sleep(0.5) for _ in iter(int,1))\"");
+            Thread.Sleep(500);
+            Assert.Equal("Connection to GLP v2.0 succeeded", Login(temp + "/ttyE"));
+            Assert.StartsWith("Connected to Van 3", Text("connectedLabel"));
         }
 
         [Fact]

@@ -85,9 +85,9 @@ namespace zalsaZo.WiredConnection
                         {
                             zalsaZo._Zalsazo.WiredConf += indata;
                         }));
-                        // The list marker can only be detected when it arrives inside a single
-                        // ReadExisting chunk.
-                        if (indata.Contains("!LIST_END"))
+                        // The list marker is looked for in the whole listing so far, since it can
+                        // arrive split across two ReadExisting chunks.
+                        if (zalsaZo._Zalsazo.WiredConf.Contains("!LIST_END"))
                     {
                         zalsaZo._Zalsazo.Invoke(new Action(delegate
                         {
@@ -282,27 +282,20 @@ namespace zalsaZo.WiredConnection
             {
                 string indata = _serialPort.ReadExisting();
                 // Terminal echo depends on the terminal checkbox; the monitor parser below
-                // receives every chunk regardless.
-                new Thread(new ThreadStart(delegate ()
+                // receives every chunk regardless. Both are posted from this thread, so the UI
+                // thread takes the chunks in the order they were read.
+                zalsaZo._Zalsazo.BeginInvoke(new Action(delegate
                 {
-                    Thread.CurrentThread.IsBackground = true;
-                    zalsaZo._Zalsazo.BeginInvoke(new Action(delegate
+                    if (zalsaZo._Zalsazo.terminalChb.Checked)
                     {
-                        if (zalsaZo._Zalsazo.terminalChb.Checked)
-                        {
-                            zalsaZo._Zalsazo.AppendTextCmd(indata, false);
-                        }
-                    }));
-                })).Start();
+                        zalsaZo._Zalsazo.AppendTextCmd(indata, false);
+                    }
+                }));
 
-                new Thread(new ThreadStart(delegate ()
+                zalsaZo._Zalsazo.BeginInvoke(new Action(delegate
                 {
-                    Thread.CurrentThread.IsBackground = true;
-                    zalsaZo._Zalsazo.BeginInvoke(new Action(delegate
-                    {
-                        Services.MonitorService.ParseParameters(indata);
-                    }));
-                })).Start();
+                    Services.MonitorService.ParseParameters(indata);
+                }));
             }
             catch(Exception)
             {
