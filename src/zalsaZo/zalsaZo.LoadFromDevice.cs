@@ -33,8 +33,11 @@ namespace zalsaZo
             if (this.myConnect.connectionTypeCB.Text == "Wireless")
             {
                 Logs.Log.LogMessage(String.Format("Started reading configuration from wireless GLP 1.5"));
-                // A null result leaves every control unchanged.
-                if (e.Result != null)
+                // A null result leaves every control unchanged. A failed read returns its
+                // exception as the result, and its message is shown in the progress window.
+                if (e.Result is Exception)
+                    this.progressWindow.StatusTxt.Text = ((Exception)e.Result).Message;
+                else if (e.Result != null)
                 {
                     // These run before the loop. The APN and GSM mode selectors stay disabled and
                     // reset, and the MQTT retransmit timeout reads "0" unless parameter 61 carries
@@ -401,10 +404,8 @@ namespace zalsaZo
                                             this.CarBrand.SelectedItem = CAN.getBrand(fields[2]);
                                             this.CarModel.SelectedItem = CAN.getModel(fields[2]);
 
-                                            // Field 0 may be hex with a "0x" prefix or decimal. A
-                                            // field shorter than two characters makes Substring
-                                            // throw.
-                                            if (fields[0].Substring(0, 2) == "0x")
+                                            // Field 0 may be hex with a "0x" prefix or decimal.
+                                            if (fields[0].StartsWith("0x"))
                                             {
                                                 canConfig = Convert.ToInt16(fields[0], 16);
                                             }

@@ -221,6 +221,12 @@ namespace zalsaZo.Tests
             Assert.Equal("Read successful", Job("LoadFromDeviceButton_Click"));
             var read = Snapshot(fields.Keys);
             Assert.Equal(written.Where(f => f.Value != read[f.Key]), read.Where(f => f.Value != written[f.Key]));
+
+            // A tracker that gives the CAN type in decimal: "1" is CAN on (1) in mode 0.
+            var can = Device.SavedParameters[34].Split(',');
+            Device.writeParameter(34, "1," + can[1] + "," + can[2]);
+            Assert.Equal("Read successful", Job("LoadFromDeviceButton_Click"));
+            Assert.Equal("1 0 " + written["CANSpeedCmb"], Ui.Get(() => State(C("CANOnOffCmb")) + " " + State(C("CANModeCmb")) + " " + State(C("CANSpeedCmb"))));
             Assert.Empty(Ui.Errors);
         }
 
@@ -387,6 +393,11 @@ namespace zalsaZo.Tests
             Connect();
             Assert.Equal("Read error", Job("readOpsBtn_Click"));
             Assert.Equal("77", Text("OpsGroup2Txt"));
+
+            // A read the link broke off returns its exception as the result: the window shows it.
+            Ui.Run(() => typeof(zalsaZo).GetField("progressWindow", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(Ui.Form, new ProgressWindow()));
+            Ui.Call("loadFromDevice_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(new System.IO.IOException("Device not connected"), null, false));
+            Assert.Equal("Device not connected", Done());
         }
     }
 }
