@@ -156,7 +156,10 @@ namespace zalsaZo
         else
         if (t.StartsWith("Empty"))
         {
-          tmp = ",";
+          // Ends the list and keeps the codes before it, as the array variant does; alone it
+          // gives "".
+          if (tmp.Length == 0)
+            tmp = ",";
           break;
         }
         else

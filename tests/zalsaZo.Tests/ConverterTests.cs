@@ -30,6 +30,9 @@ namespace zalsaZo.Tests
         {
             Assert.Equal("101,2,40C", Actions.convertActionsToString("Enable Output 1;2 - GPRS;Select Filter 12"));
             Assert.Equal(new ushort[] { 0x101, 0x2, 0, 0, 0, 0, 0, 0 }, Actions.convertActionsToArray("Enable Output 1;2 - GPRS"));
+            // "Empty" ends the list: the codes before it stay, as in the array.
+            Assert.Equal("101", Actions.convertActionsToString("Enable Output 1;Empty"));
+            Assert.Equal("", Actions.convertActionsToString("Empty"));
             Assert.Equal("Enable Output 1;2 - GPRS", Actions.convertStringToActions2("101;2"));
             Assert.Equal("Empty", Actions.convertStringToActions2("0"));
             Assert.Throws<KeyNotFoundException>(() => Actions.convertActionsToString("Launch rocket"));
