@@ -35,8 +35,8 @@ namespace zalsaZo
                 Logs.Log.LogMessage(String.Format("Started reading configuration from wireless GLP 1.5"));
                 // A null result leaves every control unchanged. A failed read returns its
                 // exception as the result, and its message is shown in the progress window.
-                if (e.Result is Exception)
-                    this.progressWindow.StatusTxt.Text = ((Exception)e.Result).Message;
+                if (e.Result is Exception error)
+                    this.progressWindow.StatusTxt.Text = error.Message;
                 else if (e.Result != null)
                 {
                     // These run before the loop. The APN and GSM mode selectors stay disabled and
